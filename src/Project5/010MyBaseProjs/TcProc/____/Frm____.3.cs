@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using ZnCommon;
+
+namespace ZnTcProc.D库存管理
+{
+	/// <summary>
+    /// 单据调入
+	/// </summary>
+	public partial class Frm单据调入 : Form
+	{
+		static Frm单据调入()
+		{
+		    obvozo.Startup();
+        }
+
+        
+    }
+}

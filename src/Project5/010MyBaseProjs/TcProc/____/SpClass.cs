@@ -1,0 +1,25 @@
+using System.Data;
+using System.Windows.Forms;
+using ZnCommon;
+using ZnDatabaseConnection;
+
+namespace ZnTcProc.D商品管理
+{
+    public partial class SpClass
+    {
+        private static readonly RunSqlCommon _runsqlcommon;
+        static SpClass()
+		{
+		    obvozo.Startup();
+            old_acctor_mc()
+                ;
+        }
+
+        
+        public static void ImportExcel(ref DataTable dtSp)
+        {
+        }
+
+        
+    }
+}

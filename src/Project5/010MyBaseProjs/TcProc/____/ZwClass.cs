@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using ZnCommon;
+using ZnDatabaseConnection;
+
+namespace ZnTcProc.D账务管理
+{
+    public partial class ZwClass
+    {
+        private static readonly RunSqlCommon _runsqlcommon;
+
+        static ZwClass()
+		{
+		    obvozo.Startup();
+            old_acctor_mc()
+                ;
+        }
+
+        
+    }
+}

@@ -1,0 +1,7 @@
+using DevComponents.DotNetBar;
+namespace ZnTcProc.MyClass
+{
+	public class MyFrmClass
+	{
+	}
+}
