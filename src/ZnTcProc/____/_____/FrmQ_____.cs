@@ -14,7 +14,7 @@ namespace ZnTcProc.D账务管理
 	/// <summary>
 	/// 日记账查询
 	/// </summary>
-	public partial class FrmQ日记帐查询 : WeifenLuo.WinFormsUI.Docking.DockContent
+	public partial class FrmQ日记帐查询 : BaseForm
 	{
 		#region Private Fields
 

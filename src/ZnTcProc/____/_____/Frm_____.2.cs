@@ -11,7 +11,7 @@ namespace ZnTcProc.D账务管理
 	/// <summary>
 	/// 日记账编辑
 	/// </summary>
-	public partial class Frm日记帐编辑 : WeifenLuo.WinFormsUI.Docking.DockContent
+	public partial class Frm日记帐编辑 : BaseForm
 	{
 		#region Private Fields
 
@@ -86,6 +86,18 @@ namespace ZnTcProc.D账务管理
 		private void Frm日记帐编辑_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			Systemp.DtV.CxfaSet("账务单据", cboBillKind.SelectedIndex.ToString());
+		}
+
+		private void Control2_Click(object sender, EventArgs e, ref string itemTags)
+		{
+		}
+
+		private void SaveRukuNum()
+		{
+		}
+
+		private void Frm日记账编辑_Load(object sender, EventArgs e)
+		{
 		}
 
 		#endregion

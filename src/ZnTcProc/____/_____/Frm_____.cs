@@ -12,7 +12,7 @@ namespace ZnTcProc.D账务管理
 	/// <summary>
 	/// 日记账浏览
 	/// </summary>
-	public partial class Frm日记帐浏览 : Form
+	public partial class Frm日记帐浏览 : ZnCommon.BaseForm
 	{
 		#region Private Fields
 

@@ -12,7 +12,7 @@ namespace ZnTcProc.D营业查询
 	/// <summary>
 	/// 营业查询分析
 	/// </summary>
-	public partial class FrmQ收银明细查询 : Form
+	public partial class FrmQ收银明细查询 : ZnCommon.BaseForm
 	{
 		#region Private字段
 

@@ -12,7 +12,7 @@ namespace ZnTcProc.D营业查询
 	/// <summary>
 	/// 服务生提成查询
 	/// </summary>
-	public partial class FrmQ服务生提成查询 : Form
+	public partial class FrmQ服务生提成查询 : ZnCommon.BaseForm
 	{
 		#region Private Fields
 

@@ -14,7 +14,7 @@ namespace ZnTcProc.D营业查询
 	/// <summary>
 	/// 营业报表分析
 	/// </summary>
-	public partial class FrmQ营业报表 : Form
+	public partial class FrmQ营业报表 : BaseForm
 	{
 		#region Private Fields
 
@@ -95,6 +95,10 @@ namespace ZnTcProc.D营业查询
 			OldDateQyery();
 			_bsZb.DataSource = _dtZB;
 			_bsY.DataSource = _dtY;
+		}
+
+		private void OldDateQyery()
+		{
 		}
 
 		#endregion

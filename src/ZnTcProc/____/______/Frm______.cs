@@ -13,7 +13,7 @@ namespace ZnTcProc.D营业查询
 	/// <summary>
 	/// 在店来宾查询
 	/// </summary>
-	public partial class FrmQ在店来宾查询 : Form
+	public partial class FrmQ在店来宾查询 : ZnCommon.BaseForm
 	{
 		#region Private字段
 

@@ -13,7 +13,7 @@ namespace ZnTcProc.D进货管理
 	/// <summary>
 	/// 采购进退货
 	/// </summary>
-	public partial class Frm采购进退货 : Form
+	public partial class Frm采购进退货 : BaseForm
 	{
 		#region Private Fields
 
@@ -184,6 +184,18 @@ namespace ZnTcProc.D进货管理
 		private void FormInit()
 		{
 			CheckForIllegalCrossThreadCalls = false;
+		}
+
+		private void InitControl()
+		{
+		}
+
+		private void InitKind()
+		{
+		}
+
+		private void LeftMenuEnabled()
+		{
 		}
 
 		#endregion

@@ -10,7 +10,7 @@ namespace ZnTcProc.D进货管理
 	/// <summary>
 	/// 采购单行编辑
 	/// </summary>
-	public partial class Frm采购进退货单行编辑 : Form
+	public partial class Frm采购进退货单行编辑 : ZnCommon.BaseForm
 	{
 		#region Private Fields
 

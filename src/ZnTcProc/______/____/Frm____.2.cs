@@ -12,7 +12,7 @@ namespace ZnTcProc.D茶楼业务管理
 	/// <summary>
 	/// 前台结账
 	/// </summary>
-	public partial class Frm前台结账 : Form
+	public partial class Frm前台结账 : BaseForm
 	{
 		#region Private Fields
 

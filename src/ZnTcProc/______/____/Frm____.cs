@@ -12,7 +12,7 @@ namespace ZnTcProc.D茶楼业务管理
 	/// <summary>
 	/// 宾客结账
 	/// </summary>
-	public partial class Frm宾客结账 : Form
+	public partial class Frm宾客结账 : BaseForm
 	{
 		#region Private Fields
 
@@ -180,6 +180,10 @@ namespace ZnTcProc.D茶楼业务管理
 				_drAdd[_dc.ColumnName] = _drSelect[_dc.ColumnName];
 
 			dif.Rows.InsertAt(_drAdd, myC1FlexGrid1.Row + 1);
+		}
+
+		private void UpdateGrid01()
+		{
 		}
 
 		#endregion

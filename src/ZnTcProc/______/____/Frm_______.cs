@@ -10,7 +10,7 @@ namespace ZnTcProc.D茶楼业务管理
 	/// <summary>
 	/// 销售单据行修改
 	/// </summary>
-	public partial class Frm销售单据行修改 : Form
+	public partial class Frm销售单据行修改 : ZnCommon.BaseForm
 	{
 		#region Private Fields
 

@@ -20,5 +20,11 @@ namespace ZnTcProc.D统计报表
 ;
             
         }
+        /// <summary>
+        /// 原编译工具移出的静态初始化，源码编译时无事可做
+        /// </summary>
+        private static void old_acctor_mc()
+        {
+        }
     }
 }

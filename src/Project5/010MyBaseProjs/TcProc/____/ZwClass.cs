@@ -16,5 +16,11 @@ namespace ZnTcProc.D账务管理
         }
 
         
+        /// <summary>
+        /// 原编译工具移出的静态初始化，源码编译时无事可做
+        /// </summary>
+        private static void old_acctor_mc()
+        {
+        }
     }
 }

@@ -1,0 +1,19 @@
+-- 茶楼数据库结构（空库时由 RunSqlCommon 执行）
+create table SY_CSSZ (参数名 text primary key, 参数值 text);
+insert into SY_CSSZ values ('操作员', '管理员');
+insert into SY_CSSZ values ('操作员部门', '茶楼');
+
+create table SY_LIST (ID integer primary key, 类别 text, 名称 text);
+insert into SY_LIST (类别, 名称) values ('部门', '茶楼');
+insert into SY_LIST (类别, 名称) values ('部门', '厨房');
+
+create table SY_USER (ID integer primary key, 用户名 text, 部门 text);
+insert into SY_USER (用户名, 部门) values ('管理员', '茶楼');
+
+create table JC_JSFS (ID integer primary key, 名称 text);
+insert into JC_JSFS (名称) values ('现金');
+insert into JC_JSFS (名称) values ('银行卡');
+insert into JC_JSFS (名称) values ('会员卡');
+
+create table HY_GDZB (单号 text primary key, 台号 text, 开台时间 text, 金额 numeric);
+create table HY_GDMX (ID integer primary key, 单号 text, 品名 text, 数量 numeric, 零售价 numeric, 金额 numeric);

@@ -1,0 +1,9 @@
+namespace ZnTcProc.D营业查询
+{
+	partial class Frm营业查询
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace ZnTcProc.D茶楼业务管理
+{
+	partial class Frm宾客结账
+	{
+		private void InitializeComponent()
+		{
+		}
+	}
+}
