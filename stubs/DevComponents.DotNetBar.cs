@@ -74,8 +74,6 @@ namespace DevComponents.DotNetBar
     public class TabControlPanel : Panel
     {
         public TabControlPanel() { Dock = DockStyle.Fill; }
-
-        public TabItem TabItem { get; set; }
     }
 
     public class PanelEx : Panel

@@ -12,17 +12,17 @@ namespace ZnTcProc.Tests
         [Fact]
         public void 主窗口按模块列出窗口_选菜单项打开窗口()
         {
-            using (var frm = new FrmZnMain())
+            using (var main = new FrmZnMain())
             {
-                frm.Show();
-                var menus = frm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToList();
-                Assert.Contains(menus, m => m.Text == "营业查询");
-                var account = menus.Single(m => m.Text == "账务管理");
-                Assert.Contains(account.DropDownItems.Cast<ToolStripItem>(), i => i.Text == "日记帐编辑");
+                main.Show();
+                var menus = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Select(m => m.Text).ToList();
+                Assert.Contains("营业查询", menus);
+                Assert.Contains("账务管理", menus);
 
-                account.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "日记帐编辑").PerformClick();
-                Application.DoEvents();
-                Assert.Contains(frm.dockPanel1.Controls.Cast<Control>(), c => c.GetType().Name == "Frm日记帐编辑" && c.Visible);
+                var frm = Helpers.OpenFromMenu(main, "账务管理", "日记帐编辑");
+                Assert.Equal("Frm日记帐编辑", frm.GetType().Name);
+                Assert.True(frm.Visible);
+                Assert.Same(main.dockPanel1, frm.Parent);
             }
         }
     }
