@@ -17,3 +17,16 @@ insert into JC_JSFS (名称) values ('会员卡');
 
 create table HY_GDZB (单号 text primary key, 台号 text, 开台时间 text, 金额 numeric);
 create table HY_GDMX (ID integer primary key, 单号 text, 品名 text, 数量 numeric, 零售价 numeric, 金额 numeric);
+
+-- 进货管理
+create table JC_GYS (ID integer primary key, 名称 text);
+insert into JC_GYS (名称) values ('茶叶批发部');
+insert into JC_GYS (名称) values ('副食品公司');
+insert into SY_LIST (类别, 名称) values ('商品类别', '茶叶');
+insert into SY_LIST (类别, 名称) values ('商品类别', '小吃');
+insert into SY_LIST (类别, 名称) values ('单位', '斤');
+insert into SY_LIST (类别, 名称) values ('单位', '包');
+create table JC_SPXX (ID integer primary key, 品名 text, 类别 text, 单位 text, 进货价 numeric, 零售价 numeric);
+insert into JC_SPXX (品名, 类别, 单位, 进货价, 零售价) values ('铁观音', '茶叶', '斤', 120, 156);
+insert into JC_SPXX (品名, 类别, 单位, 进货价, 零售价) values ('瓜子', '小吃', '包', 5, 6.5);
+create table RK_MX (ID integer primary key, 品名 text, 单位 text, 数量 numeric, 进货价 numeric, 入库进价 numeric, 金额 numeric, 零售价 numeric, 附注 text);
