@@ -188,14 +188,70 @@ namespace ZnTcProc.D进货管理
 
 		private void InitControl()
 		{
+			strSql = "select ID, 名称 from JC_GYS";
+			rungrid.ReadTable(ref _dtGys, "JC_GYS");
+			_bsGys.DataSource = _dtGys;
+			myComboBox1.DisplayMember = "名称";
+			myComboBox1.DataSource = _bsGys;
+			strSql = "select 名称 from SY_LIST where 类别 = '单位'";
+			rungrid.ReadTable(ref _dtDw, "单位");
+			_bsDw.DataSource = _dtDw;
+			myComboBox2.DisplayMember = "名称";
+			myComboBox2.DataSource = _bsDw;
+			strSql = "select * from JC_SPXX";
+			rungrid.ReadTable(ref _dtSp, "JC_SPXX");
+			_bsSp.DataSource = _dtSp;
+			myC1FlexGrid3.DataSource = _bsSp;
+			//明细：RK_MX 的列，无行
+			strSql = "select * from RK_MX where 1 = 0";
+			rungrid.ReadTable(ref _dtMx, "RK_MX");
+			_bsMx.DataSource = _dtMx;
+			myC1FlexGrid1.DataSource = _bsMx;
 		}
 
 		private void InitKind()
 		{
+			strSql = "select 名称 from SY_LIST where 类别 = '商品类别'";
+			rungrid.ReadTable(ref _dtKind, "商品类别");
+			_bsKind.DataSource = _dtKind;
+			myC1FlexGrid2.DataSource = _bsKind;
 		}
 
+		/// <summary>
+		/// 明细有行时才能操作行
+		/// </summary>
 		private void LeftMenuEnabled()
 		{
+			toolStripButton7.Enabled = toolStripButton8.Enabled = toolStripButton9.Enabled = _dtMx.Rows.Count > 0;
+		}
+
+		/// <summary>
+		/// 双击商品：经插入商品暂存表加一行明细
+		/// </summary>
+		private void MyC1FlexGrid3_DoubleClick(object sender, EventArgs e)
+		{
+			if (!(_bsSp.Current is DataRowView drSp)) return;
+			_dtSpInsert = _dtMx.Clone();
+			var dr = _dtSpInsert.NewRow();
+			dr["品名"] = drSp["品名"];
+			dr["单位"] = drSp["单位"];
+			dr["数量"] = 1;
+			dr["进货价"] = dr["入库进价"] = dr["金额"] = drSp["进货价"];
+			dr["零售价"] = drSp["零售价"];
+			_dtSpInsert.Rows.Add(dr);
+			_dtMx.Merge(_dtSpInsert);
+			LeftMenuEnabled();
+		}
+
+		/// <summary>
+		/// 双击明细：编辑该行
+		/// </summary>
+		private void MyC1FlexGrid1_DoubleClick(object sender, EventArgs e)
+		{
+			if (!(_bsMx.Current is DataRowView drv)) return;
+			var dr = drv.Row;
+			using (var frm = new Frm采购进退货单行编辑(ref _dtMx, ref dr, _strBt))
+				frm.ShowDialog();
 		}
 
 		#endregion
