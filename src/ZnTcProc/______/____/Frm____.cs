@@ -116,6 +116,12 @@ namespace ZnTcProc.D茶楼业务管理
 				throw new SystemException("数据库游标创建失败！");
 
 			this._drZb = _drZb ?? throw new ArgumentNullException(nameof(_drZb));
+			//应收金额和单据信息
+			myTextNumBox2.Text = (_drZb["金额"] is DBNull ? 0 : Convert.ToDecimal(_drZb["金额"])).ToString();
+			myTextNumBox2.Tag = myTextNumBox2.Text;
+			label3.Text = _drZb["单号"].ToString();
+			label6.Text = _drZb["台号"].ToString();
+			label8.Text = _drZb["开台时间"].ToString();
 			if (_dtFs != null) this._dtFs = _dtFs;
 			else
 			{
@@ -184,6 +190,7 @@ namespace ZnTcProc.D茶楼业务管理
 
 		private void UpdateGrid01()
 		{
+			myC1FlexGrid1.DataSource = _dtFs;
 		}
 
 		#endregion
