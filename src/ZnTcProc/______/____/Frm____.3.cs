@@ -90,6 +90,18 @@ namespace ZnTcProc.D茶楼业务管理
 			this._strBm = _strbm;
 		}
 
+		public Frm前台销售()
+		{
+			InitializeComponent();
+
+			var operateResult = false;
+			var runSql = new RunSqlCommon(ref operateResult);
+			_dtZb = runSql.ReadTable("select * from HY_GDZB");
+			_dtMx = runSql.ReadTable("select * from HY_GDMX");
+			_dtQx = runSql.ReadTable("select * from SY_USER");
+			_strBm = Systemp.UserSsbm;
+		}
+
 		#endregion
 
 		#region Private Methods
@@ -101,6 +113,67 @@ namespace ZnTcProc.D茶楼业务管理
 		{
 			_bsZb.DataSource = _dtZb;
 			CheckForIllegalCrossThreadCalls = false;
+		}
+
+		private void Frm前台销售_Load(object sender, EventArgs e)
+		{
+			_bsMx.DataSource = _dtMx;
+			InitMst();
+			myC1FlexGrid1.DataSource = _bsZb;
+			myC1FlexGrid2.DataSource = _bsMx;
+		}
+
+		/// <summary>
+		/// 明细只显示当前单据的行
+		/// </summary>
+		private void _bsZb_CurrentChanged(object sender, EventArgs e)
+		{
+			_bsMx.Filter = "单号 = '" + (_bsZb.Current as DataRowView)?["单号"] + "'";
+		}
+
+		/// <summary>
+		/// 修改当前明细行
+		/// </summary>
+		private void button1_Click(object sender, EventArgs e)
+		{
+			if (!(_bsMx.Current is DataRowView drv)) return;
+			var drV = drv.Row;
+			using (var frm = new Frm销售单据行修改(ref drV))
+				frm.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// 宾客结账：当前单据
+		/// </summary>
+		private void button2_Click(object sender, EventArgs e)
+		{
+			if (!(_bsZb.Current is DataRowView drv)) return;
+			var drZb = drv.Row;
+			var operateResult = false;
+			var dtFs = new RunSqlCommon(ref operateResult).ReadTable("select * from JC_JSFS");
+			var dtFz = new DataTable();
+			var dtMx = ((DataView) _bsMx.List).ToTable();
+			var dtJs = new DataTable();
+			using (var frm = new Frm宾客结账(ref drZb, ref dtFs, ref dtFz, ref dtMx, ref dtJs, _strBm))
+				frm.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// 前台结账：当前单据的明细
+		/// </summary>
+		private void button3_Click(object sender, EventArgs e)
+		{
+			if (_bsZb.Current == null) return;
+			var operateResult = false;
+			var dtFs = new RunSqlCommon(ref operateResult).ReadTable("select * from JC_JSFS");
+			var dtMx = ((DataView) _bsMx.List).ToTable();
+			using (var frm = new Frm前台结账(ref dtMx, ref dtFs, _strBm))
+				frm.ShowDialog(this);
+		}
+
+		private void button4_Click(object sender, EventArgs e)
+		{
+			Close();
 		}
 
 		#endregion
