@@ -37,6 +37,24 @@ namespace C1.Win.C1FlexGrid
         /// <summary>当前选中的行，没有时为 -1</summary>
         public int Row => CurrentCell?.RowIndex ?? -1;
 
+        /// <summary>绑定的 BindingSource 换了数据源时重新绑定（Mono 的 DataGridView 不会自己重建列）</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (DataSource is BindingSource bs)
+            {
+                bs.DataSourceChanged -= Rebind;
+                bs.DataSourceChanged += Rebind;
+            }
+        }
+
+        private void Rebind(object sender, EventArgs e)
+        {
+            if (DataSource != sender) return;
+            DataSource = null;
+            DataSource = sender;
+        }
+
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             base.OnCellPainting(e);
