@@ -17,3 +17,9 @@ insert into JC_JSFS (名称) values ('会员卡');
 
 create table HY_GDZB (单号 text primary key, 台号 text, 开台时间 text, 金额 numeric);
 create table HY_GDMX (ID integer primary key, 单号 text, 品名 text, 数量 numeric, 零售价 numeric, 金额 numeric);
+
+-- 营业查询、账务管理
+create table HY_ZBR (ID integer primary key, 日期 text, 金额 numeric);
+create table HY_ZBY (ID integer primary key, 月份 text, 金额 numeric);
+create table ZW_XJRJZ (编号 integer primary key, 日期 text, 来源 text, 资金类别 text, 摘要 text, 账务单据 text, 经手人 text, 部门 text, 借方 numeric, 贷方 numeric);
+insert into SY_LIST (类别, 名称) values ('来源', '营业收入'), ('来源', '采购支出'), ('来源', '其他'), ('资金类别', '现金'), ('资金类别', '银行存款'), ('账务单据', '收款单'), ('账务单据', '付款单'), ('账务单据', '转账单'), ('经手人', '管理员');
