@@ -99,6 +99,11 @@ namespace ZnTcProc.D营业查询
 
 		private void OldDateQyery()
 		{
+			//按日期比较，范围两端的当天、当月都算在内
+			strSql = "select * from " + _strR + " where 日期 between '" + myDateTime1.Value1.ToString("yyyy-MM-dd") + "' and '" + myDateTime1.Value2.ToString("yyyy-MM-dd") + "' order by 日期";
+			rungrid.ReadTable(ref _dtZB, "_dtZB");
+			strSql = "select * from " + _strY + " where 月份 between '" + myDateTime1.Value1.ToString("yyyy-MM") + "' and '" + myDateTime1.Value2.ToString("yyyy-MM") + "' order by 月份";
+			rungrid.ReadTable(ref _dtY, "_dtY");
 		}
 
 		#endregion

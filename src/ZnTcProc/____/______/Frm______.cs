@@ -58,6 +58,11 @@ namespace ZnTcProc.D营业查询
 			znjbsoft.Startup();
 		}
 
+		public FrmQ在店来宾查询()
+		{
+			InitializeComponent();
+		}
+
 		#region Private方法
 
 		private void Frm在店来宾查询_Load(object sender, EventArgs e)
