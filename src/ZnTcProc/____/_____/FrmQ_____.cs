@@ -46,6 +46,11 @@ namespace ZnTcProc.D账务管理
 			znjbsoft.Startup();
 		}
 
+		public FrmQ日记帐查询()
+		{
+			InitializeComponent();
+		}
+
 		#region Private Methods
 
 		private void Frm日记帐查询_Load(object sender, EventArgs e)
@@ -55,6 +60,7 @@ namespace ZnTcProc.D账务管理
 			strSql = "select * from " + _strZb + " where 1=2";
 			rungrid.ReadTable(ref _dtMx, "_dtMx");
 			ZnSolsato.InDepartMent5(cboDepartment, 1, Systemp.UserSsbm, true);
+			_bsMx.DataSource = _dtMx;
 		}
 
 		#endregion

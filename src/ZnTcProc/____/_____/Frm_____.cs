@@ -68,6 +68,12 @@ namespace ZnTcProc.D账务管理
 
 		#region Private Methods
 
+		private void Frm日记帐浏览_Load(object sender, EventArgs e)
+		{
+			Init();
+			_bsMx.DataSource = _dtMx;
+		}
+
 		private void Init()
 		{
 			CheckForIllegalCrossThreadCalls = false;
