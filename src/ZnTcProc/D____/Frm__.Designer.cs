@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
+using System.Drawing;
 using ZnCommon.MyControl;
 using ZnCommon;
 using ZnDatabaseConnection;
@@ -39,6 +40,40 @@ namespace ZnTcProc.D会员管理
         static Frm转账()
         {
             obvozo.Startup();
+        }
+
+        public Frm转账()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            mainPanel = new MyPanel { Dock = DockStyle.Fill };
+            lblSourceId = new Label { Text = "原会员编号", Left = 20, Top = 24 };
+            T原会员编号 = new Label { Bounds = new Rectangle(120, 20, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblSourceCardNo = new Label { Text = "原会员卡号", Left = 20, Top = 54 };
+            T原会员卡号 = new Label { Bounds = new Rectangle(120, 50, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblSourceName = new Label { Text = "原会员姓名", Left = 20, Top = 84 };
+            T原会员姓名 = new Label { Bounds = new Rectangle(120, 80, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblBalance = new Label { Text = "余额", Left = 20, Top = 114 };
+            TxtYe = new Label { Bounds = new Rectangle(120, 110, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblTargetCard = new Label { Text = "转入卡号", Left = 20, Top = 154 };
+            txtTargetCardNo = new MyTextBox { Left = 120, Top = 150, Width = 150 };
+            btnSearch = new Button { Text = "查询", Left = 280, Top = 149 };
+            lblTargetCardNo = new Label { Text = "现会员卡号", Left = 20, Top = 184 };
+            T现会员卡号 = new Label { Bounds = new Rectangle(120, 180, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblTargetName = new Label { Text = "现会员姓名", Left = 20, Top = 214 };
+            T现会员姓名 = new Label { Bounds = new Rectangle(120, 210, 150, 22), BorderStyle = BorderStyle.Fixed3D };
+            lblAmount = new Label { Text = "转账金额", Left = 20, Top = 244 };
+            numAmount = new MyNumericUpDown { Left = 120, Top = 240, Width = 150 };
+            lblRemark = new Label { Text = "备注", Left = 20, Top = 280 };
+            btnOk = new Button { Text = "确定", Left = 200, Top = 310 };
+            btnCancel = new Button { Text = "取消", Left = 280, Top = 310 };
+            mainPanel.Controls.AddRange(new Control[] { lblSourceId, T原会员编号, lblSourceCardNo, T原会员卡号, lblSourceName, T原会员姓名, lblBalance, TxtYe, lblTargetCard, txtTargetCardNo, btnSearch, lblTargetCardNo, T现会员卡号, lblTargetName, T现会员姓名, lblAmount, numAmount, lblRemark, btnOk, btnCancel });
+            Controls.Add(mainPanel);
+            ClientSize = new Size(380, 350);
+            Text = "转账";
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Drawing;
 using ZnCommon.MyControl;
 using ZnCommon;
 
@@ -27,6 +28,34 @@ namespace ZnTcProc.D会员管理
         static Frm会员管理()
         {
             obvozo.Startup();
+        }
+
+        public Frm会员管理()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            toolPanel = new MyPanel { Dock = DockStyle.Top, Height = 32 };
+            btnAdd = new ButtonTool { Text = "新增", Left = 4, Top = 4 };
+            btnEdit = new ButtonTool { Text = "修改", Left = 81, Top = 4 };
+            btnDelete = new ButtonTool { Text = "删除", Left = 158, Top = 4 };
+            separatorPanel1 = new Panel { Bounds = new Rectangle(237, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            btnRecharge = new ButtonTool { Text = "充值", Left = 243, Top = 4 };
+            separatorPanel2 = new Panel { Bounds = new Rectangle(322, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            btnTransfer = new ButtonTool { Text = "转账", Left = 328, Top = 4 };
+            separatorPanel3 = new Panel { Bounds = new Rectangle(407, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            btnExchange = new ButtonTool { Text = "积分兑换", Left = 413, Top = 4 };
+            separatorPanel4 = new Panel { Bounds = new Rectangle(492, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            btnPassword = new ButtonTool { Text = "修改密码", Left = 498, Top = 4 };
+            separatorPanel5 = new Panel { Bounds = new Rectangle(577, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            txtSearch = new TextBox { Left = 585, Top = 5, Width = 150 };
+            separatorPanel6 = new Panel { Bounds = new Rectangle(741, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
+            toolPanel.Controls.AddRange(new Control[] { btnAdd, btnEdit, btnDelete, separatorPanel1, btnRecharge, separatorPanel2, btnTransfer, separatorPanel3, btnExchange, separatorPanel4, btnPassword, separatorPanel5, txtSearch, separatorPanel6 });
+            Controls.Add(toolPanel);
+            ClientSize = new Size(800, 500);
+            Text = "会员管理";
         }
     }
 }

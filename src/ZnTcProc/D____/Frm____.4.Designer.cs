@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Drawing;
 using ZnCommon.MyControl;
 using ZnCommon;
 using System.Data;
@@ -30,6 +31,32 @@ namespace ZnTcProc.D会员管理
         static Frm生日查询()
         {
             obvozo.Startup();
+        }
+
+        public Frm生日查询()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            toolStrip = new ToolStrip();
+            toolStrip.Items.AddRange(new ToolStripItem[] { btnQuery = new ToolStripButton("查询"), btnExport = new ToolStripButton("导出"), btnPrint = new ToolStripButton("打印"), btnClose = new ToolStripButton("关闭") });
+            topPanel = new Panel { Dock = DockStyle.Top, Height = 36 };
+            lblTitle = new Label { Text = "会员生日查询", Left = 10, Top = 8, Font = new Font(Font.FontFamily, 12, FontStyle.Bold) };
+            topPanel.Controls.Add(lblTitle);
+            filterPanel = new MyPanel { Dock = DockStyle.Top, Height = 34 };
+            lblFrom = new Label { Text = "生日从", Left = 10, Top = 10 };
+            dtpFrom = new MyDateTimePicker { Left = 110, Top = 6 };
+            lblTo = new Label { Text = "至", Left = 320, Top = 10, AutoSize = true };
+            dtpTo = new MyDateTimePicker { Left = 345, Top = 6 };
+            filterPanel.Controls.AddRange(new Control[] { lblFrom, dtpFrom, lblTo, dtpTo });
+            mainPanel = new MyPanel { Dock = DockStyle.Fill };
+            grid = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bindingSource };
+            mainPanel.Controls.Add(grid);
+            Controls.AddRange(new Control[] { mainPanel, filterPanel, topPanel, toolStrip });
+            ClientSize = new Size(800, 500);
+            Text = "生日查询";
         }
     }
 }

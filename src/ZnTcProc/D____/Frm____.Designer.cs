@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Drawing;
 using System.Data;
 using ZnCommon.MyControl;
 using ZnCommon;
@@ -36,6 +37,41 @@ namespace ZnTcProc.D会员管理
         static Frm积分兑换()
         {
             obvozo.Startup();
+        }
+
+        public Frm积分兑换()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            mainPanel = new MyPanel { Dock = DockStyle.Fill };
+            topPanel = new MyPanel { Dock = DockStyle.Top, Height = 36 };
+            lblPoints = new Label { Text = "积分", Left = 10, Top = 11 };
+            lblQuantity = new Label { Text = "数量", Left = 240, Top = 11 };
+            numQuantity = new MyNumericUpDown { Left = 340, Top = 7, Width = 80 };
+            btnAdd = new Button { Text = "添加", Left = 430, Top = 6 };
+            btnRemove = new Button { Text = "移除", Left = 510, Top = 6 };
+            topPanel.Controls.AddRange(new Control[] { lblPoints, lblQuantity, numQuantity, btnAdd, btnRemove });
+            leftPanel = new MyPanel { Dock = DockStyle.Left, Width = 370 };
+            giftGroupBox = new GroupBox { Text = "礼品", Dock = DockStyle.Fill };
+            giftGrid = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _giftBindingSource };
+            giftGroupBox.Controls.Add(giftGrid);
+            leftPanel.Controls.Add(giftGroupBox);
+            rightPanel = new MyPanel { Dock = DockStyle.Fill };
+            selectedGroupBox = new GroupBox { Text = "已选礼品", Dock = DockStyle.Fill };
+            selectedGrid = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _selectedBindingSource };
+            selectedGroupBox.Controls.Add(selectedGrid);
+            rightPanel.Controls.Add(selectedGroupBox);
+            bottomPanel = new MyPanel { Dock = DockStyle.Bottom, Height = 40 };
+            btnOk = new Button { Text = "确定", Left = 580, Top = 8 };
+            btnCancel = new Button { Text = "取消", Left = 660, Top = 8 };
+            bottomPanel.Controls.AddRange(new Control[] { btnOk, btnCancel });
+            mainPanel.Controls.AddRange(new Control[] { rightPanel, leftPanel, topPanel, bottomPanel });
+            Controls.Add(mainPanel);
+            ClientSize = new Size(750, 450);
+            Text = "积分兑换";
         }
     }
 }
