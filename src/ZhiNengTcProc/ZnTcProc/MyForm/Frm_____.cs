@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using WeifenLuo.WinFormsUI.Docking;
@@ -51,6 +52,31 @@ namespace ZnTcProc.MyForm
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripLabel toolStripLabel1;
         private TreeView treeView1;
+
+        public Frm操作员设置()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            imageList1 = new System.Windows.Forms.ImageList(components);
+            toolStrip1 = new ToolStrip();
+            toolStrip1.Items.AddRange(new ToolStripItem[] { toolStripButton1 = new ToolStripButton("toolStripButton1"), toolStripButton2 = new ToolStripButton("toolStripButton2") });
+            toolStrip2 = new ToolStrip();
+            toolStrip2.Items.AddRange(new ToolStripItem[] { toolStripButton3 = new ToolStripButton("toolStripButton3"), toolStripButton4 = new ToolStripButton("toolStripButton4"), toolStripButton5 = new ToolStripButton("toolStripButton5"), toolStripSeparator1 = new ToolStripSeparator(), toolStripLabel1 = new ToolStripLabel("toolStripLabel1") });
+            treeView1 = new TreeView { Dock = DockStyle.Fill, ImageList = imageList1 };
+            myC1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bindingSource };
+            splitContainer1 = new SplitContainer { Dock = DockStyle.Fill };
+            splitContainer1.Panel1.Controls.AddRange(new Control[] { treeView1, toolStrip1 });
+            splitContainer1.Panel2.Controls.AddRange(new Control[] { myC1FlexGrid1, toolStrip2 });
+            myPanel1 = new MyPanel { Dock = DockStyle.Fill };
+            myPanel1.Controls.Add(splitContainer1);
+            Controls.Add(myPanel1);
+            ClientSize = new Size(800, 500);
+            Text = "操作员设置";
+        }
 	}
 
 

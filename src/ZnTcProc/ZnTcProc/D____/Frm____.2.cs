@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
 using ZnCommon;
 using ZnCommon.MyControl;
 using ZnDatabaseConnection;
@@ -49,5 +50,36 @@ namespace ZnTcProc.D库存管理
 		private Label label9;
 		private MyTextBox myTextBox1;
 		private Label label10;
+
+		public Frm单据付款()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			myPanel1 = new MyPanel { Dock = DockStyle.Fill };
+			label1 = new Label { Text = "label1", Left = 20, Top = 15 };
+			label2 = new Label { Text = "label2", Left = 20, Top = 49 };
+			myTextNumBox1 = new MyTextNumBox { Left = 120, Top = 45, Width = 150 };
+			label3 = new Label { Text = "label3", Left = 20, Top = 79 };
+			label4 = new Label { Text = "label4", Left = 120, Top = 79 };
+			label5 = new Label { Text = "label5", Left = 20, Top = 109 };
+			myTextNumBox2 = new MyTextNumBox { Left = 120, Top = 105, Width = 150 };
+			label6 = new Label { Text = "label6", Left = 275, Top = 109 };
+			label7 = new Label { Text = "label7", Left = 20, Top = 139 };
+			myComboBox1 = new MyComboBox { Left = 120, Top = 135, Width = 150 };
+			label8 = new Label { Text = "label8", Left = 20, Top = 169 };
+			myDateTimePicker1 = new MyDateTimePicker { Left = 120, Top = 165, Width = 150 };
+			label9 = new Label { Text = "label9", Left = 20, Top = 199 };
+			myTextBox1 = new MyTextBox { Left = 120, Top = 195, Width = 150 };
+			label10 = new Label { Text = "label10", Left = 20, Top = 229 };
+			button1 = new Button { Text = "button1", Left = 120, Top = 260 };
+			button2 = new Button { Text = "button2", Left = 200, Top = 260 };
+			myPanel1.Controls.AddRange(new Control[] { label1, label2, myTextNumBox1, label3, label4, label5, myTextNumBox2, label6, label7, myComboBox1, label8, myDateTimePicker1, label9, myTextBox1, label10, button1, button2 });
+			Controls.Add(myPanel1);
+			ClientSize = new Size(340, 300);
+			Text = "单据付款";
+		}
 	}
 }

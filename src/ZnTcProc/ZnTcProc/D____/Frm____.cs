@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
 using ZnCommon;
 using ZnCommon.MyClass;
 using ZnCommon.MyControl;
@@ -91,5 +92,46 @@ namespace ZnTcProc.D销售管理
         private Label label9;
         private Label label10;
         private MyTextBox myTextBox3;
+
+        public Frm商品销售()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            toolStrip1 = new ToolStrip();
+            toolStrip1.Items.AddRange(new ToolStripItem[] { toolStripButton1 = new ToolStripButton("toolStripButton1"), toolStripButton2 = new ToolStripButton("toolStripButton2"), toolStripButton3 = new ToolStripButton("toolStripButton3"), toolStripSeparator1 = new ToolStripSeparator(), toolStripButton4 = new ToolStripButton("toolStripButton4"), toolStripButton5 = new ToolStripButton("toolStripButton5"), toolStripSeparator2 = new ToolStripSeparator(), toolStripButton6 = new ToolStripButton("toolStripButton6"), toolStripButton7 = new ToolStripButton("toolStripButton7"), toolStripSeparator3 = new ToolStripSeparator(), toolStripButton8 = new ToolStripButton("toolStripButton8") });
+            myPanel1 = new MyPanel { Dock = DockStyle.Top, Height = 62 };
+            label1 = new Label { Text = "label1", Left = 10, Top = 12 };
+            myComboBox1 = new MyComboBox { Left = 110, Top = 8 };
+            label2 = new Label { Text = "label2", Left = 240, Top = 12 };
+            myComboBox2 = new MyComboBox { Left = 340, Top = 8 };
+            myButtonRzz1 = new MyButtonRzz { Text = "myButtonRzz1", Left = 465, Top = 7, AutoSize = true };
+            label3 = new Label { Text = "label3", Left = 565, Top = 12 };
+            myTextBox1 = new MyTextBox { Left = 665, Top = 8 };
+            label4 = new Label { Text = "label4", Left = 10, Top = 40 };
+            label5 = new Label { Text = "label5", Left = 110, Top = 40 };
+            myPanel1.Controls.AddRange(new Control[] { label1, myComboBox1, label2, myComboBox2, myButtonRzz1, label3, myTextBox1, label4, label5 });
+            panel1 = new Panel { Dock = DockStyle.Top, Height = 32 };
+            label6 = new Label { Text = "label6", Left = 10, Top = 10 };
+            myTextBox2 = new MyTextBox { Left = 110, Top = 6 };
+            myButtonRzz2 = new MyButtonRzz { Text = "myButtonRzz2", Left = 235, Top = 5, AutoSize = true };
+            myComboBox3 = new MyComboBox { Left = 335, Top = 6 };
+            panel1.Controls.AddRange(new Control[] { label6, myTextBox2, myButtonRzz2, myComboBox3 });
+            myC1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bindingSourceSales };
+            myPanel2 = new MyPanel { Dock = DockStyle.Bottom, Height = 34 };
+            label7 = new Label { Text = "label7", Left = 10, Top = 10 };
+            myTextNumBox1 = new MyTextNumBox { Left = 110, Top = 6 };
+            label8 = new Label { Text = "label8", Left = 220, Top = 10 };
+            textBox1 = new TextBox { Left = 320, Top = 6 };
+            label9 = new Label { Text = "label9", Left = 430, Top = 10 };
+            label10 = new Label { Text = "label10", Left = 530, Top = 10 };
+            myTextBox3 = new MyTextBox { Left = 630, Top = 6, Width = 180 };
+            myPanel2.Controls.AddRange(new Control[] { label7, myTextNumBox1, label8, textBox1, label9, label10, myTextBox3 });
+            Controls.AddRange(new Control[] { myC1FlexGrid1, myPanel2, panel1, myPanel1, toolStrip1 });
+            ClientSize = new Size(900, 550);
+            Text = "商品销售";
+        }
 	}
 }

@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
+using DevComponents.DotNetBar;
 using ZnCommon;
 using ZnCommon.MyClass;
 using ZnCommon.MyControl;
@@ -169,5 +171,92 @@ namespace ZnTcProc.D销售管理
 		private DevComponents.DotNetBar.ButtonX buttonX1;
 		private MyTextBox myTextBox4;
 		private ToolStripButton toolStripButton24;
+
+		public Frm商品出库退货()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			toolStrip1 = new ToolStrip();
+			toolStrip1.Items.AddRange(new ToolStripItem[] { toolStripButton1 = new ToolStripButton("toolStripButton1"), toolStripButton2 = new ToolStripButton("toolStripButton2"), toolStripButton3 = new ToolStripButton("toolStripButton3"), toolStripSeparator1 = new ToolStripSeparator(), toolStripButton4 = new ToolStripButton("toolStripButton4"), toolStripButton5 = new ToolStripButton("toolStripButton5"), toolStripSeparator2 = new ToolStripSeparator(), toolStripButton6 = new ToolStripButton("toolStripButton6"), toolStripSeparator3 = new ToolStripSeparator(), toolStripButton23 = new ToolStripButton("toolStripButton23"), toolStripButton24 = new ToolStripButton("toolStripButton24") });
+			toolStrip2 = new ToolStrip();
+			toolStrip2.Items.AddRange(new ToolStripItem[] { toolStripButton7 = new ToolStripButton("toolStripButton7"), toolStripButton8 = new ToolStripButton("toolStripButton8"), toolStripSeparator4 = new ToolStripSeparator(), toolStripButton9 = new ToolStripButton("toolStripButton9"), toolStripSeparator5 = new ToolStripSeparator(), toolStripButton10 = new ToolStripButton("toolStripButton10"), toolStripButton17 = new ToolStripButton("toolStripButton17") });
+			toolStrip3 = new ToolStrip();
+			toolStrip3.Items.AddRange(new ToolStripItem[] { toolStripButton11 = new ToolStripButton("toolStripButton11"), toolStripButton12 = new ToolStripButton("toolStripButton12"), toolStripButton13 = new ToolStripButton("toolStripButton13"), toolStripButton14 = new ToolStripButton("toolStripButton14") });
+			toolStrip4 = new ToolStrip();
+			toolStrip4.Items.AddRange(new ToolStripItem[] { toolStripButton15 = new ToolStripButton("toolStripButton15"), toolStripButton16 = new ToolStripButton("toolStripButton16"), toolStripSeparator6 = new ToolStripSeparator(), toolStripLabel1 = new ToolStripLabel("toolStripLabel1") });
+			toolStrip5 = new ToolStrip();
+			toolStrip5.Items.AddRange(new ToolStripItem[] { toolStripButton18 = new ToolStripButton("toolStripButton18"), toolStripButton19 = new ToolStripButton("toolStripButton19"), toolStripButton20 = new ToolStripButton("toolStripButton20"), toolStripButton21 = new ToolStripButton("toolStripButton21"), toolStripSeparator7 = new ToolStripSeparator(), toolStripLabel2 = new ToolStripLabel("toolStripLabel2"), toolStripSeparator8 = new ToolStripSeparator(), toolStripButton22 = new ToolStripButton("toolStripButton22") });
+			myPanel1 = new MyPanel { Dock = DockStyle.Top, Height = 92 };
+			label1 = new Label { Text = "label1", Left = 10, Top = 12 };
+			myTextBox1 = new MyTextBox { Left = 110, Top = 8 };
+			label2 = new Label { Text = "label2", Left = 230, Top = 12 };
+			myDateTimePicker1 = new MyDateTimePicker { Left = 330, Top = 8, Width = 110 };
+			label3 = new Label { Text = "label3", Left = 450, Top = 12 };
+			myComboBox1 = new MyComboBox { Left = 550, Top = 8 };
+			label4 = new Label { Text = "label4", Left = 670, Top = 12 };
+			myComboBox2 = new MyComboBox { Left = 770, Top = 8 };
+			myButtonRzz1 = new MyButtonRzz { Text = "myButtonRzz1", Left = 895, Top = 7, AutoSize = true };
+			label5 = new Label { Text = "label5", Left = 10, Top = 40 };
+			myTextBox2 = new MyTextBox { Left = 110, Top = 36 };
+			label6 = new Label { Text = "label6", Left = 230, Top = 40 };
+			myComboBox3 = new MyComboBox { Left = 330, Top = 36 };
+			label7 = new Label { Text = "label7", Left = 450, Top = 40 };
+			myTextNumBox1 = new MyTextNumBox { Left = 550, Top = 36 };
+			label8 = new Label { Text = "label8", Left = 670, Top = 40 };
+			myTextNumBox2 = new MyTextNumBox { Left = 770, Top = 36 };
+			label9 = new Label { Text = "label9", Left = 10, Top = 68 };
+			myTextBox3 = new MyTextBox { Left = 110, Top = 64 };
+			label10 = new Label { Text = "label10", Left = 230, Top = 68 };
+			myTextBox4 = new MyTextBox { Left = 330, Top = 64, Width = 330 };
+			label11 = new Label { Text = "label11", Left = 670, Top = 68 };
+			label13 = new Label { Text = "label13", Left = 770, Top = 68 };
+			myPanel1.Controls.AddRange(new Control[] { label1, myTextBox1, label2, myDateTimePicker1, label3, myComboBox1, label4, myComboBox2, myButtonRzz1, label5, myTextBox2, label6, myComboBox3, label7, myTextNumBox1, label8, myTextNumBox2, label9, myTextBox3, label10, myTextBox4, label11, label13 });
+			myPanel2 = new MyPanel { Dock = DockStyle.Fill };
+			myC1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bindingSourceDetail };
+			myPanel2.Controls.AddRange(new Control[] { myC1FlexGrid1, toolStrip5 });
+			panel1 = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+			buttonFrame1 = new ButtonFrame { Dock = DockStyle.Right, Width = 100 };
+			buttonX1 = new ButtonX { Text = "buttonX1", Left = 12, Top = 6 };
+			buttonFrame1.Controls.Add(buttonX1);
+			panel1.Controls.Add(buttonFrame1);
+			tabControlPanel1 = new TabControlPanel();
+			tabControlPanel1.Controls.AddRange(new Control[] { myPanel2, myPanel1, panel1 });
+			panel2 = new Panel { Dock = DockStyle.Top, Height = 32 };
+			panel3 = new Panel { Dock = DockStyle.Fill };
+			label12 = new Label { Text = "label12", Left = 10, Top = 9 };
+			myDateTime101 = new MyDateTime10 { Left = 110, Top = 5 };
+			panel3.Controls.AddRange(new Control[] { label12, myDateTime101 });
+			buttonFrame2 = new ButtonFrame { Dock = DockStyle.Right, Width = 100 };
+			panel2.Controls.AddRange(new Control[] { panel3, buttonFrame2 });
+			splitContainer1 = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
+			myC1FlexGrid2 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			splitContainer1.Panel1.Controls.AddRange(new Control[] { myC1FlexGrid2, toolStrip2 });
+			myPanel3 = new MyPanel { Dock = DockStyle.Fill };
+			myC1FlexGrid3 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			myPanel3.Controls.Add(myC1FlexGrid3);
+			splitContainer1.Panel2.Controls.Add(myPanel3);
+			tabControlPanel2 = new TabControlPanel();
+			tabControlPanel2.Controls.AddRange(new Control[] { splitContainer1, panel2 });
+			splitContainer2 = new SplitContainer { Dock = DockStyle.Fill };
+			myC1FlexGrid4 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			splitContainer2.Panel1.Controls.AddRange(new Control[] { myC1FlexGrid4, toolStrip3 });
+			myPanel4 = new MyPanel { Dock = DockStyle.Fill };
+			myC1FlexGrid5 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			myPanel4.Controls.AddRange(new Control[] { myC1FlexGrid5, toolStrip4 });
+			splitContainer2.Panel2.Controls.Add(myPanel4);
+			tabControlPanel3 = new TabControlPanel();
+			tabControlPanel3.Controls.Add(splitContainer2);
+			tabControl1 = new DevComponents.DotNetBar.TabControl { Dock = DockStyle.Fill };
+			tabControl1.Controls.AddRange(new Control[] { tabControlPanel1, tabControlPanel2, tabControlPanel3 });
+			tabControl1.Tabs.Add(tabItem1 = new TabItem { Text = "tabItem1", AttachedControl = tabControlPanel1 });
+			tabControl1.Tabs.Add(tabItem2 = new TabItem { Text = "tabItem2", AttachedControl = tabControlPanel2 });
+			tabControl1.Tabs.Add(tabItem3 = new TabItem { Text = "tabItem3", AttachedControl = tabControlPanel3 });
+			Controls.AddRange(new Control[] { tabControl1, toolStrip1 });
+			ClientSize = new Size(1000, 600);
+			Text = "商品出库退货";
+		}
 	}
 }

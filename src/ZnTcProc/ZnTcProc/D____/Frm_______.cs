@@ -1,6 +1,8 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ZnCommon;
 using ZnCommon.MyControl;
@@ -106,5 +108,65 @@ namespace ZnTcProc.D进货管理
 		private MyTextBox myTextBox2;
 		private Label label4;
 		private Button button2;
+
+		public Frm供货商往来账务()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			toolStripDropDownButton1 = new ToolStripDropDownButton("toolStripDropDownButton1");
+			toolStripDropDownButton1.DropDownItems.AddRange(new ToolStripItem[] { toolStripMenuItem1 = new ToolStripMenuItem("toolStripMenuItem1"), toolStripSeparator1 = new ToolStripSeparator(), toolStripMenuItem2 = new ToolStripMenuItem("toolStripMenuItem2") });
+			toolStrip1 = new ToolStrip();
+			toolStrip1.Items.AddRange(new ToolStripItem[] { toolStripButton1 = new ToolStripButton("toolStripButton1"), toolStripButton2 = new ToolStripButton("toolStripButton2"), toolStripButton3 = new ToolStripButton("toolStripButton3"), toolStripButton4 = new ToolStripButton("toolStripButton4"), toolStripDropDownButton1 });
+			panel1 = new Panel { Dock = DockStyle.Top, Height = 32 };
+			label1 = new Label { Text = "label1", Left = 10, Top = 9 };
+			myDateTime101 = new MyDateTime10 { Left = 110, Top = 5 };
+			panel1.Controls.AddRange(new Control[] { label1, myDateTime101 });
+			panel4 = new Panel { Dock = DockStyle.Top, Height = 32 };
+			myPanel1 = new MyPanel { Dock = DockStyle.Fill };
+			label3 = new Label { Text = "label3", Left = 10, Top = 9 };
+			myTextBox1 = new MyTextBox { Left = 110, Top = 5 };
+			button1 = new Button { Text = "button1", Left = 235, Top = 4 };
+			label4 = new Label { Text = "label4", Left = 320, Top = 9 };
+			myTextBox2 = new MyTextBox { Left = 420, Top = 5 };
+			button2 = new Button { Text = "button2", Left = 545, Top = 4 };
+			myPanel1.Controls.AddRange(new Control[] { label3, myTextBox1, button1, label4, myTextBox2, button2 });
+			panel4.Controls.Add(myPanel1);
+			splitContainer1 = new SplitContainer { Dock = DockStyle.Fill };
+			groupBox1 = new GroupBox { Text = "groupBox1", Dock = DockStyle.Fill };
+			myC1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			groupBox1.Controls.Add(myC1FlexGrid1);
+			splitContainer1.Panel1.Controls.Add(groupBox1);
+			groupBox2 = new GroupBox { Text = "groupBox2", Dock = DockStyle.Fill };
+			myC1FlexGrid2 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			groupBox2.Controls.Add(myC1FlexGrid2);
+			splitContainer1.Panel2.Controls.Add(groupBox2);
+			tabControlPanel1 = new TabControlPanel();
+			tabControlPanel1.Controls.AddRange(new Control[] { splitContainer1, panel4, panel1 });
+			toolStripDropDownButton2 = new ToolStripDropDownButton("toolStripDropDownButton2");
+			toolStripDropDownButton2.DropDownItems.AddRange(new ToolStripItem[] { toolStripMenuItem3 = new ToolStripMenuItem("toolStripMenuItem3"), toolStripMenuItem4 = new ToolStripMenuItem("toolStripMenuItem4") });
+			toolStripDropDownButton3 = new ToolStripDropDownButton("toolStripDropDownButton3");
+			toolStripDropDownButton3.DropDownItems.AddRange(new ToolStripItem[] { toolStripMenuItem5 = new ToolStripMenuItem("toolStripMenuItem5"), toolStripSeparator2 = new ToolStripSeparator(), toolStripMenuItem6 = new ToolStripMenuItem("toolStripMenuItem6"), toolStripMenuItem7 = new ToolStripMenuItem("toolStripMenuItem7"), toolStripSeparator3 = new ToolStripSeparator(), toolStripMenuItem8 = new ToolStripMenuItem("toolStripMenuItem8"), toolStripMenuItem9 = new ToolStripMenuItem("toolStripMenuItem9") });
+			toolStrip2 = new ToolStrip();
+			toolStrip2.Items.AddRange(new ToolStripItem[] { toolStripButton5 = new ToolStripButton("toolStripButton5"), toolStripButton6 = new ToolStripButton("toolStripButton6"), toolStripButton7 = new ToolStripButton("toolStripButton7"), toolStripButton8 = new ToolStripButton("toolStripButton8"), toolStripSeparator4 = new ToolStripSeparator(), toolStripDropDownButton2, toolStripDropDownButton3, toolStripSeparator5 = new ToolStripSeparator(), toolStripButton9 = new ToolStripButton("toolStripButton9") });
+			panel2 = new Panel { Dock = DockStyle.Top, Height = 27 };
+			panel2.Controls.Add(toolStrip2);
+			panel3 = new Panel { Dock = DockStyle.Top, Height = 32 };
+			label2 = new Label { Text = "label2", Left = 10, Top = 9 };
+			myDateTime102 = new MyDateTime10 { Left = 110, Top = 5 };
+			panel3.Controls.AddRange(new Control[] { label2, myDateTime102 });
+			myC1FlexGrid3 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+			tabControlPanel2 = new TabControlPanel();
+			tabControlPanel2.Controls.AddRange(new Control[] { myC1FlexGrid3, panel3, panel2 });
+			tabControl1 = new DevComponents.DotNetBar.TabControl { Dock = DockStyle.Fill };
+			tabControl1.Controls.AddRange(new Control[] { tabControlPanel1, tabControlPanel2 });
+			tabControl1.Tabs.Add(tabItem1 = new TabItem { Text = "tabItem1", AttachedControl = tabControlPanel1 });
+			tabControl1.Tabs.Add(tabItem2 = new TabItem { Text = "tabItem2", AttachedControl = tabControlPanel2 });
+			Controls.AddRange(new Control[] { tabControl1, toolStrip1 });
+			ClientSize = new Size(900, 550);
+			Text = "供货商往来账务";
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Drawing;
 using ZnCommon;
 using ZnCommon.MyClass;
 using ZnCommon.MyControl;
@@ -42,6 +43,38 @@ namespace ZnTcProc.D销售管理
         private Label label11;
         private Label label12;
         private Label label13;
+
+        public Frm商品出库单行编辑()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            myPanel1 = new MyPanel { Dock = DockStyle.Fill };
+            label1 = new Label { Text = "label1", Left = 20, Top = 20 };
+            label2 = new Label { Text = "label2", Left = 120, Top = 20 };
+            label3 = new Label { Text = "label3", Left = 20, Top = 50 };
+            myTextNumBox1 = new MyTextNumBox { Left = 120, Top = 46, Width = 150 };
+            label4 = new Label { Text = "label4", Left = 20, Top = 80 };
+            myTextNumBox2 = new MyTextNumBox { Left = 120, Top = 76, Width = 150 };
+            label5 = new Label { Text = "label5", Left = 20, Top = 110 };
+            label6 = new Label { Text = "label6", Left = 120, Top = 110 };
+            label7 = new Label { Text = "label7", Left = 20, Top = 140 };
+            label8 = new Label { Text = "label8", Left = 120, Top = 140 };
+            label9 = new Label { Text = "label9", Left = 20, Top = 170 };
+            label10 = new Label { Text = "label10", Left = 120, Top = 170 };
+            label11 = new Label { Text = "label11", Left = 20, Top = 200 };
+            myTextNumBox3 = new MyTextNumBox { Left = 120, Top = 196, Width = 150 };
+            label12 = new Label { Text = "label12", Left = 20, Top = 230 };
+            label13 = new Label { Text = "label13", Left = 120, Top = 230 };
+            button1 = new Button { Text = "button1", Left = 120, Top = 265 };
+            button2 = new Button { Text = "button2", Left = 200, Top = 265 };
+            myPanel1.Controls.AddRange(new Control[] { label1, label2, label3, myTextNumBox1, label4, myTextNumBox2, label5, label6, label7, label8, label9, label10, label11, myTextNumBox3, label12, label13, button1, button2 });
+            Controls.Add(myPanel1);
+            ClientSize = new Size(310, 305);
+            Text = "商品出库单行编辑";
+        }
 
 	}
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Drawing;
 namespace ZnTcProc.MyControl
 {
     /// <summary>
@@ -11,5 +12,20 @@ namespace ZnTcProc.MyControl
         private Panel panel1;
         private Label label1;
         private Label label2;
+
+        public MyBottBt()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            panel1 = new Panel { Dock = DockStyle.Fill };
+            label1 = new Label { Text = "label1", Left = 8, Top = 8 };
+            label2 = new Label { Text = "label2", Left = 8, Top = 30 };
+            panel1.Controls.AddRange(new Control[] { label1, label2 });
+            Controls.Add(panel1);
+            Size = new Size(120, 56);
+        }
 	}
 }
