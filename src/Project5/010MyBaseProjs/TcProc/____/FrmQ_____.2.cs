@@ -21,6 +21,11 @@ namespace ZnTcProc.D营业查询
         private DataTable _dtMx;
         private readonly BindingSource _bsWOut; //物资单
 
+        public FrmQ结账单查询()
+        {
+            InitializeComponent();
+        }
+
         static FrmQ结账单查询()
         {
             obvozo.Startup();

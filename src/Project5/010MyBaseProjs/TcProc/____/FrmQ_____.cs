@@ -19,6 +19,11 @@ namespace ZnTcProc.D营业查询
 
         private DataTable _dtMx;
 
+        public FrmQ挂账单查询()
+        {
+            InitializeComponent();
+        }
+
         static FrmQ挂账单查询()
         {
             obvozo.Startup();

@@ -35,6 +35,11 @@ namespace ZnTcProc.JcsJ
         private string _strSql;
         private string _strFilter;
 
+        public FrmTcEdit()
+        {
+            InitializeComponent();
+        }
+
         static FrmTcEdit()
         {
             obvozo.Startup();

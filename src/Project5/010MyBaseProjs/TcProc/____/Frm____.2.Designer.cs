@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ZnCommon.MyControl;
+using System.Drawing;
 
 
 namespace ZnTcProc.D商品管理
@@ -50,5 +51,74 @@ namespace ZnTcProc.D商品管理
         private MyC1FlexGrid c1FlexGrid3;
         private MyPanel mpSpjg;
 
+        private void InitializeComponent()
+        {
+            components = new Container();
+            Label L(string text, int x, int y) => new Label { Text = text, Location = new Point(x, y), AutoSize = true };
+            Button B(string text, int x, int y) => new Button { Text = text, Location = new Point(x, y) };
+            lblFL = L("分类", 8, 8);
+            fenlei = new MyPanel { Dock = DockStyle.Fill };
+            fenlei.Controls.Add(lblFL);
+            lblGys = L("供货商", 8, 8);
+            gyskh = new MyPanel { Dock = DockStyle.Top, Height = 60 };
+            gyskh.Controls.Add(lblGys);
+            jinggr = new MyPanel { Dock = DockStyle.Top, Height = 60 };
+            splitContainer1 = new SplitContainer { Dock = DockStyle.Fill };
+            splitContainer1.Panel1.Controls.AddRange(new Control[] { fenlei, gyskh, jinggr });
+            label20 = L("商品名称", 8, 12);
+            txtSpmc = new TextBox { Location = new Point(70, 8), Width = 150 };
+            txtSpmc.KeyDown += txtSpmc_KeyDown;
+            label21 = L("label21", 230, 12);
+            btnSpck = B("btnSpck", 0, 0);
+            btnXzck = B("btnXzck", 80, 0);
+            bfMCtj = new ButtonFrame { Location = new Point(290, 6), Size = new Size(160, 24) };
+            bfMCtj.Controls.AddRange(new Control[] { btnSpck, btnXzck });
+            mpSpxx = new MyPanel { Dock = DockStyle.Top, Height = 36 };
+            mpSpxx.Controls.AddRange(new Control[] { label20, txtSpmc, label21, bfMCtj });
+            c1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+            mpBzsp = new MyPanel { Dock = DockStyle.Fill };
+            mpBzsp.Controls.Add(c1FlexGrid1);
+            tabControlPanelSp = new TabControlPanel();
+            tabControlPanelSp.Controls.Add(mpBzsp);
+            c1FlexGrid2 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+            mpSpjg = new MyPanel { Dock = DockStyle.Fill };
+            mpSpjg.Controls.Add(c1FlexGrid2);
+            c1FlexGrid3 = new MyC1FlexGrid { Dock = DockStyle.Fill };
+            spjgKucun = new SplitContainer { Dock = DockStyle.Fill };
+            spjgKucun.Panel1.Controls.Add(mpSpjg);
+            spjgKucun.Panel2.Controls.Add(c1FlexGrid3);
+            label1yf = L("label1yf", 8, 8);
+            label2yf = L("label2yf", 200, 8);
+            mpYfFlag = new MyPanel { Dock = DockStyle.Top, Height = 30 };
+            mpYfFlag.Controls.AddRange(new Control[] { label1yf, label2yf });
+            mpSumcy = new MyPanel { Dock = DockStyle.Bottom, Height = 30 };
+            tabControlPanelYj = new TabControlPanel();
+            tabControlPanelYj.Controls.AddRange(new Control[] { spjgKucun, mpYfFlag, mpSumcy });
+            tabItemSp = new TabItem { Text = "商品", AttachedControl = tabControlPanelSp };
+            tabItemYj = new TabItem { Text = "tabItemYj", AttachedControl = tabControlPanelYj };
+            tabControlMain = new DevComponents.DotNetBar.TabControl { Dock = DockStyle.Fill };
+            tabControlMain.Controls.AddRange(new Control[] { tabControlPanelSp, tabControlPanelYj });
+            tabControlMain.Tabs.Add(tabItemSp);
+            tabControlMain.Tabs.Add(tabItemYj);
+            myPanel2 = new MyPanel { Dock = DockStyle.Fill };
+            myPanel2.Controls.AddRange(new Control[] { tabControlMain, mpSpxx });
+            splitContainer1.Panel2.Controls.Add(myPanel2);
+            btnAdd = B("添加", 8, 8);
+            btnDel = B("删除", 88, 8);
+            btnAddq = B("btnAddq", 168, 8);
+            label11 = L("label11", 256, 12);
+            txtSfzk = new MyTextNumBox { Location = new Point(310, 8) };
+            label22 = L("label22", 420, 12);
+            txtSfzkje = new MyTextNumBox { Location = new Point(474, 8) };
+            btn_ydmk = B("btn_ydmk", 590, 8);
+            btn_gxsj = B("btn_gxsj", 670, 8);
+            panel1 = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+            panel1.Controls.AddRange(new Control[] { btnAdd, btnDel, btnAddq, label11, txtSfzk, label22, txtSfzkje, btn_ydmk, btn_gxsj });
+            mpCenter = new MyPanel { Dock = DockStyle.Fill };
+            mpCenter.Controls.AddRange(new Control[] { splitContainer1, panel1 });
+            Controls.Add(mpCenter);
+            ClientSize = new Size(900, 600);
+            Text = "商品添加";
+        }
     }
 }

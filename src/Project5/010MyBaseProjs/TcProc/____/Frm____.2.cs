@@ -34,6 +34,11 @@ namespace ZnTcProc.D商品管理
         {
         }
 
+        public Frm商品添加()
+        {
+            InitializeComponent();
+        }
+
         static Frm商品添加()
         {
             obvozo.Startup();

@@ -8,6 +8,11 @@ namespace ZnTcProc.D库存管理
 	/// </summary>
 	public partial class Frm单据调入 : Form
 	{
+		public Frm单据调入()
+		{
+			InitializeComponent();
+		}
+
 		static Frm单据调入()
 		{
 		    obvozo.Startup();

@@ -17,6 +17,11 @@ namespace ZnTcProc.D公共表单
         private readonly MyComboBox _cobSelect;		//操作控件
         private string _strRunLr;			//判断，添加元素0/修改--1
 
+        public Frm字典编辑()
+        {
+            InitializeComponent();
+        }
+
         static Frm字典编辑()
         {
             obvozo.Startup();

@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DataTable = System.Data.DataTable;
+using System.Drawing;
 
 
 namespace ZnTcProc.D账务管理
@@ -45,5 +46,22 @@ namespace ZnTcProc.D账务管理
             set { _dtClJflx = value; }
         }
         
+        private void InitializeComponent()
+        {
+            components = new Container();
+            btnLan01 = new ButtonX { Text = "btnLan01", Location = new Point(8, 8) };
+            btnLan04 = new ButtonX { Text = "btnLan04", Location = new Point(90, 8) };
+            panel1 = new Panel { Dock = DockStyle.Top, Height = 40 };
+            panel1.Controls.AddRange(new Control[] { btnLan01, btnLan04 });
+            txtLctx = new TextBox { Location = new Point(8, 8), Width = 300 };
+            btnLctx = new ButtonX { Text = "btnLctx", Location = new Point(316, 6) };
+            panel2 = new Panel { Dock = DockStyle.Fill };
+            panel2.Controls.AddRange(new Control[] { txtLctx, btnLctx });
+            _pe2 = new PanelEx { Dock = DockStyle.Fill };
+            _pe2.Controls.AddRange(new Control[] { panel2, panel1 });
+            Controls.Add(_pe2);
+            ClientSize = new Size(600, 400);
+            Text = "财务管理";
+        }
     }
 }

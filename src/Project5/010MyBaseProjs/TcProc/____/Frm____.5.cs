@@ -13,6 +13,11 @@ namespace ZnTcProc.D账务管理
     /// </summary>
     public partial class Frm财务管理 : Form
     {
+        public Frm财务管理()
+        {
+            InitializeComponent();
+        }
+
         static Frm财务管理()
         {
             obvozo.Startup();

@@ -19,6 +19,11 @@ namespace ZnTcProc.D销售管理
             }
         }
 
+        public Frm付款找零()
+        {
+            InitializeComponent();
+        }
+
         static Frm付款找零()
         {
             obvozo.Startup();

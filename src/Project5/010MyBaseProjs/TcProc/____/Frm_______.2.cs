@@ -19,6 +19,11 @@ namespace ZnTcProc.D商品管理
             set { _drDwType = value; }
         }
 
+        public Frm供货商客户选择()
+        {
+            InitializeComponent();
+        }
+
         static Frm供货商客户选择()
         {
             obvozo.Startup();

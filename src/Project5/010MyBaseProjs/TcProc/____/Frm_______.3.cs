@@ -36,6 +36,11 @@ namespace ZnTcProc.D进货管理
 
         private string _strZjType; //证件类型（1/3--证件为入库单;2 -- 证件为调货单）
 
+        public Frm采购进退货审核()
+        {
+            InitializeComponent();
+        }
+
         static Frm采购进退货审核()
         {
             obvozo.Startup();

@@ -22,6 +22,11 @@ namespace ZnTcProc.D进货管理
        {
        }
 
+        public Frm采购进退货保存()
+        {
+            InitializeComponent();
+        }
+
         static Frm采购进退货保存()
         {
             obvozo.Startup();

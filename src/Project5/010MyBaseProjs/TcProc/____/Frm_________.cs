@@ -27,6 +27,11 @@ namespace ZnTcProc.D进货管理
 
         private readonly string _strZjType;
 
+        public Frm采购进退货差额处理()
+        {
+            InitializeComponent();
+        }
+
         static Frm采购进退货差额处理()
         {
             obvozo.Startup();

@@ -21,6 +21,11 @@ namespace ZnTcProc.D进销存查询
         {
         }
 
+        public Frm收付款查询()
+        {
+            InitializeComponent();
+        }
+
         static Frm收付款查询()
         {
             obvozo.Startup();

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ZnCommon.MyControl;
+using System.Drawing;
 
 
 namespace ZnTcProc.JcsJ
@@ -43,5 +44,33 @@ namespace ZnTcProc.JcsJ
 
        
 
+        private void InitializeComponent()
+        {
+            components = new Container();
+            tsbAdd = new ToolStripButton("添加");
+            tsbRefresh = new ToolStripButton("刷新");
+            toolStripSeparator1 = new ToolStripSeparator();
+            tsbZddw = new ToolStripButton("tsbZddw");
+            tsbShow = new ToolStripButton("显示");
+            tsbGridSet = new ToolStripButton("表格设置");
+            tsbExit = new ToolStripButton("退出");
+            tsMainMenu = new ToolStrip();
+            tsMainMenu.Items.AddRange(new ToolStripItem[] { tsbAdd, tsbRefresh, toolStripSeparator1, tsbZddw, tsbShow, tsbGridSet, tsbExit });
+            tsbEditDelSel = new ToolStripMenuItem("删除选中");
+            toolStripSeparator = new ToolStripSeparator();
+            tsbEditWriteBackup = new ToolStripMenuItem("写入备份");
+            tsbEditMenu = new ToolStripDropDownButton("编辑");
+            tsbEditMenu.DropDownItems.AddRange(new ToolStripItem[] { tsbEditDelSel, toolStripSeparator, tsbEditWriteBackup });
+            tsbEditSave = new ToolStripButton("保存");
+            tsbEditCancle = new ToolStripButton("取消");
+            tsbEdit = new ToolStrip();
+            tsbEdit.Items.AddRange(new ToolStripItem[] { tsbEditSave, tsbEditCancle, tsbEditMenu });
+            _bsJsfsB = new BindingSource(components);
+            c1FlexGrid1 = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bsJsfsB };
+            panel1 = new MyPanel { Dock = DockStyle.Fill };
+            panel1.Controls.Add(c1FlexGrid1);
+            Controls.AddRange(new Control[] { panel1, tsbEdit, tsMainMenu });
+            Text = "结算方式管理";
+        }
     }
 }

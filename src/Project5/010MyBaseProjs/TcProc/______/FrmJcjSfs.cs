@@ -10,6 +10,11 @@ namespace ZnTcProc.JcsJ
     /// </summary>
     public partial class FrmJcjSfs : DockContent
     {
+        public FrmJcjSfs()
+        {
+            InitializeComponent();
+        }
+
         static FrmJcjSfs()
         {
             obvozo.Startup();
