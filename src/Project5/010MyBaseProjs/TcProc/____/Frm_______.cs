@@ -20,6 +20,7 @@ namespace ZnTcProc.D进货管理
         
        private void rbBfkh_CheckedChanged(object sender, EventArgs e)
        {
+           _iSelect = rbBfkh.Checked ? 1 : 0; //0-一般，1-部分
        }
 
         public Frm采购进退货保存()
