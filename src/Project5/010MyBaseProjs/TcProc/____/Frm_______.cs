@@ -20,7 +20,13 @@ namespace ZnTcProc.D进货管理
         
        private void rbBfkh_CheckedChanged(object sender, EventArgs e)
        {
+           _iSelect = rbBfkh.Checked ? 1 : 0; //0-一般，1-部分
        }
+
+        public Frm采购进退货保存()
+        {
+            InitializeComponent();
+        }
 
         static Frm采购进退货保存()
         {
