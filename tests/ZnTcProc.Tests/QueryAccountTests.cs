@@ -69,25 +69,6 @@ namespace ZnTcProc.Tests
             }
         }
 
-        [Theory]
-        [InlineData("营业查询", "营业报表"), InlineData("营业查询", "在店来宾查询"), InlineData("营业查询", "收银明细查询"), InlineData("营业查询", "服务生提成查询")]
-        [InlineData("营业查询", "营业查询"), InlineData("账务管理", "日记帐查询"), InlineData("账务管理", "日记帐浏览"), InlineData("账务管理", "日记帐编辑")]
-        public void 从菜单打开_声明的控件都放在窗口里(string module, string item)
-        {
-            using (var main = new FrmZnMain())
-            {
-                main.Show();
-                var frm = Helpers.OpenFromMenu(main, module, item);
-                Assert.True(frm.Visible);
-                foreach (var f in frm.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                {
-                    var v = f.GetValue(frm);
-                    Assert.True(v is Control c ? c.Parent != null : v is ToolStripItem t ? t.Owner != null : !(v is DevComponents.DotNetBar.TabItem i) || i.AttachedControl != null, f.Name);
-                }
-                frm.Close();
-            }
-        }
-
         [Fact]
         public void 日记帐查询和浏览_停靠显示日记账的列_部门选中操作员的()
         {

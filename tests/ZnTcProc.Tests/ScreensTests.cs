@@ -34,8 +34,9 @@ namespace ZnTcProc.Tests
                     }
                     foreach (var field in frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
+                        //只读字段由构造函数传入（调用方的控件），不是窗口自己的控件
                         if (!typeof(Control).IsAssignableFrom(field.FieldType) && !typeof(ToolStripItem).IsAssignableFrom(field.FieldType)
-                            && !typeof(TabItem).IsAssignableFrom(field.FieldType)) continue;
+                            && !typeof(TabItem).IsAssignableFrom(field.FieldType) || field.IsInitOnly) continue;
                         var value = field.GetValue(frm);
                         if (value == null) failures.Add(screen + ": " + field.Name + " 未创建");
                         else if (!OnForm(value, frm)) failures.Add(screen + ": " + field.Name + " 不在窗口上");
