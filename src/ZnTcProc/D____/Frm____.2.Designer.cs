@@ -42,20 +42,20 @@ namespace ZnTcProc.D会员管理
         private void InitializeComponent()
         {
             mainPanel = new MyPanel { Dock = DockStyle.Fill };
-            lblId = new Label { Text = "会员编号", Left = 20, Top = 24 };
+            lblId = new Label { Text = "会员编号", Location = new Point(20, 24) };
             T原会员编号 = new Label { Bounds = new Rectangle(120, 20, 150, 22), BorderStyle = BorderStyle.Fixed3D };
-            lblName = new Label { Text = "会员姓名", Left = 20, Top = 54 };
+            lblName = new Label { Text = "会员姓名", Location = new Point(20, 54) };
             T原会员姓名 = new Label { Bounds = new Rectangle(120, 50, 150, 22), BorderStyle = BorderStyle.Fixed3D };
-            lblOldPassword = new Label { Text = "原密码", Left = 20, Top = 94 };
-            txtOldPassword = new MyTextBox { Left = 120, Top = 90, Width = 150, PasswordChar = '*' };
-            lblNewPassword = new Label { Text = "新密码", Left = 20, Top = 124 };
-            txtNewPassword = new MyTextBox { Left = 120, Top = 120, Width = 150, PasswordChar = '*' };
-            lblConfirmPassword = new Label { Text = "确认密码", Left = 20, Top = 154 };
-            txtConfirmPassword = new MyTextBox { Left = 120, Top = 150, Width = 150, PasswordChar = '*' };
-            lblTip = new Label { Text = "提示", Left = 20, Top = 186 };
-            btnClear = new Button { Text = "清空", Left = 40, Top = 215 };
-            btnOk = new Button { Text = "确定", Left = 120, Top = 215 };
-            btnCancel = new Button { Text = "取消", Left = 200, Top = 215 };
+            lblOldPassword = new Label { Text = "原密码", Location = new Point(20, 94) };
+            txtOldPassword = new MyTextBox { Location = new Point(120, 90), Width = 150, PasswordChar = '*' };
+            lblNewPassword = new Label { Text = "新密码", Location = new Point(20, 124) };
+            txtNewPassword = new MyTextBox { Location = new Point(120, 120), Width = 150, PasswordChar = '*' };
+            lblConfirmPassword = new Label { Text = "确认密码", Location = new Point(20, 154) };
+            txtConfirmPassword = new MyTextBox { Location = new Point(120, 150), Width = 150, PasswordChar = '*' };
+            lblTip = new Label { Text = "提示", Location = new Point(20, 186) };
+            btnClear = new Button { Text = "清空", Location = new Point(40, 215) };
+            btnOk = new Button { Text = "确定", Location = new Point(120, 215) };
+            btnCancel = new Button { Text = "取消", Location = new Point(200, 215) };
             mainPanel.Controls.AddRange(new Control[] { lblId, T原会员编号, lblName, T原会员姓名, lblOldPassword, txtOldPassword, lblNewPassword, txtNewPassword, lblConfirmPassword, txtConfirmPassword, lblTip, btnClear, btnOk, btnCancel });
             Controls.Add(mainPanel);
             ClientSize = new Size(300, 255);

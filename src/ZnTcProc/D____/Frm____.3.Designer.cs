@@ -38,19 +38,19 @@ namespace ZnTcProc.D会员管理
         private void InitializeComponent()
         {
             toolPanel = new MyPanel { Dock = DockStyle.Top, Height = 32 };
-            btnAdd = new ButtonTool { Text = "新增", Left = 4, Top = 4 };
-            btnEdit = new ButtonTool { Text = "修改", Left = 81, Top = 4 };
-            btnDelete = new ButtonTool { Text = "删除", Left = 158, Top = 4 };
+            btnAdd = new ButtonTool { Text = "新增", Location = new Point(4, 4) };
+            btnEdit = new ButtonTool { Text = "修改", Location = new Point(81, 4) };
+            btnDelete = new ButtonTool { Text = "删除", Location = new Point(158, 4) };
             separatorPanel1 = new Panel { Bounds = new Rectangle(237, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
-            btnRecharge = new ButtonTool { Text = "充值", Left = 243, Top = 4 };
+            btnRecharge = new ButtonTool { Text = "充值", Location = new Point(243, 4) };
             separatorPanel2 = new Panel { Bounds = new Rectangle(322, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
-            btnTransfer = new ButtonTool { Text = "转账", Left = 328, Top = 4 };
+            btnTransfer = new ButtonTool { Text = "转账", Location = new Point(328, 4) };
             separatorPanel3 = new Panel { Bounds = new Rectangle(407, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
-            btnExchange = new ButtonTool { Text = "积分兑换", Left = 413, Top = 4 };
+            btnExchange = new ButtonTool { Text = "积分兑换", Location = new Point(413, 4) };
             separatorPanel4 = new Panel { Bounds = new Rectangle(492, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
-            btnPassword = new ButtonTool { Text = "修改密码", Left = 498, Top = 4 };
+            btnPassword = new ButtonTool { Text = "修改密码", Location = new Point(498, 4) };
             separatorPanel5 = new Panel { Bounds = new Rectangle(577, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
-            txtSearch = new TextBox { Left = 585, Top = 5, Width = 150 };
+            txtSearch = new TextBox { Location = new Point(585, 5), Width = 150 };
             separatorPanel6 = new Panel { Bounds = new Rectangle(741, 4, 2, 23), BorderStyle = BorderStyle.Fixed3D };
             toolPanel.Controls.AddRange(new Control[] { btnAdd, btnEdit, btnDelete, separatorPanel1, btnRecharge, separatorPanel2, btnTransfer, separatorPanel3, btnExchange, separatorPanel4, btnPassword, separatorPanel5, txtSearch, separatorPanel6 });
             Controls.Add(toolPanel);

@@ -43,13 +43,13 @@ namespace ZnTcProc.D会员管理
             toolStrip = new ToolStrip();
             toolStrip.Items.AddRange(new ToolStripItem[] { btnQuery = new ToolStripButton("查询"), btnExport = new ToolStripButton("导出"), btnPrint = new ToolStripButton("打印"), btnClose = new ToolStripButton("关闭") });
             topPanel = new Panel { Dock = DockStyle.Top, Height = 36 };
-            lblTitle = new Label { Text = "会员生日查询", Left = 10, Top = 8, Font = new Font(Font.FontFamily, 12, FontStyle.Bold) };
+            lblTitle = new Label { Text = "会员生日查询", Location = new Point(10, 8), Font = new Font(Font.FontFamily, 12, FontStyle.Bold) };
             topPanel.Controls.Add(lblTitle);
             filterPanel = new MyPanel { Dock = DockStyle.Top, Height = 34 };
-            lblFrom = new Label { Text = "生日从", Left = 10, Top = 10 };
-            dtpFrom = new MyDateTimePicker { Left = 110, Top = 6 };
-            lblTo = new Label { Text = "至", Left = 320, Top = 10, AutoSize = true };
-            dtpTo = new MyDateTimePicker { Left = 345, Top = 6 };
+            lblFrom = new Label { Text = "生日从", Location = new Point(10, 10) };
+            dtpFrom = new MyDateTimePicker { Location = new Point(110, 6) };
+            lblTo = new Label { Text = "至", Location = new Point(320, 10), AutoSize = true };
+            dtpTo = new MyDateTimePicker { Location = new Point(345, 6) };
             filterPanel.Controls.AddRange(new Control[] { lblFrom, dtpFrom, lblTo, dtpTo });
             mainPanel = new MyPanel { Dock = DockStyle.Fill };
             grid = new MyC1FlexGrid { Dock = DockStyle.Fill, DataSource = _bindingSource };

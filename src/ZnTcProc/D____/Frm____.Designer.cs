@@ -48,11 +48,11 @@ namespace ZnTcProc.D会员管理
         {
             mainPanel = new MyPanel { Dock = DockStyle.Fill };
             topPanel = new MyPanel { Dock = DockStyle.Top, Height = 36 };
-            lblPoints = new Label { Text = "积分", Left = 10, Top = 11 };
-            lblQuantity = new Label { Text = "数量", Left = 240, Top = 11 };
-            numQuantity = new MyNumericUpDown { Left = 340, Top = 7, Width = 80 };
-            btnAdd = new Button { Text = "添加", Left = 430, Top = 6 };
-            btnRemove = new Button { Text = "移除", Left = 510, Top = 6 };
+            lblPoints = new Label { Text = "积分", Location = new Point(10, 11) };
+            lblQuantity = new Label { Text = "数量", Location = new Point(240, 11) };
+            numQuantity = new MyNumericUpDown { Location = new Point(340, 7), Width = 80 };
+            btnAdd = new Button { Text = "添加", Location = new Point(430, 6) };
+            btnRemove = new Button { Text = "移除", Location = new Point(510, 6) };
             topPanel.Controls.AddRange(new Control[] { lblPoints, lblQuantity, numQuantity, btnAdd, btnRemove });
             leftPanel = new MyPanel { Dock = DockStyle.Left, Width = 370 };
             giftGroupBox = new GroupBox { Text = "礼品", Dock = DockStyle.Fill };
@@ -65,8 +65,8 @@ namespace ZnTcProc.D会员管理
             selectedGroupBox.Controls.Add(selectedGrid);
             rightPanel.Controls.Add(selectedGroupBox);
             bottomPanel = new MyPanel { Dock = DockStyle.Bottom, Height = 40 };
-            btnOk = new Button { Text = "确定", Left = 580, Top = 8 };
-            btnCancel = new Button { Text = "取消", Left = 660, Top = 8 };
+            btnOk = new Button { Text = "确定", Location = new Point(580, 8) };
+            btnCancel = new Button { Text = "取消", Location = new Point(660, 8) };
             bottomPanel.Controls.AddRange(new Control[] { btnOk, btnCancel });
             mainPanel.Controls.AddRange(new Control[] { rightPanel, leftPanel, topPanel, bottomPanel });
             Controls.Add(mainPanel);

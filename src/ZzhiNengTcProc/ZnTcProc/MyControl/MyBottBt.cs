@@ -21,8 +21,8 @@ namespace ZnTcProc.MyControl
         private void InitializeComponent()
         {
             panel1 = new Panel { Dock = DockStyle.Fill };
-            label1 = new Label { Text = "label1", Left = 8, Top = 8 };
-            label2 = new Label { Text = "label2", Left = 8, Top = 30 };
+            label1 = new Label { Text = "label1", Location = new Point(8, 8) };
+            label2 = new Label { Text = "label2", Location = new Point(8, 30) };
             panel1.Controls.AddRange(new Control[] { label1, label2 });
             Controls.Add(panel1);
             Size = new Size(120, 56);
