@@ -9,11 +9,8 @@ namespace WeifenLuo.WinFormsUI.Docking
 
     public class DockContent : Form
     {
-        public DockPanel DockPanel { get; private set; }
-
         public void Show(DockPanel dockPanel)
         {
-            DockPanel = dockPanel;
             TopLevel = false;
             FormBorderStyle = FormBorderStyle.None;
             Dock = DockStyle.Fill;
