@@ -61,6 +61,8 @@ namespace ZnTcProc.Tests
         /// </summary>
         private static DataTable Import(DataTable dt, string path)
         {
+            //Mono 的文件对话框在 ~/.mono/mwf_config 记住上次的文件夹；那个文件夹已删时（早先的检出）对话框先报错，定时器就找不到它
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono", "mwf_config"));
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
