@@ -78,10 +78,12 @@ namespace ZnCommon.ZnDataBare
     {
         public const string TableName = "SY_CSSZ";
 
-        private static RunSqlCommon RunSql()
+        private RunSqlCommon _runSql;
+
+        private RunSqlCommon RunSql()
         {
             var operateResult = false;
-            return new RunSqlCommon(ref operateResult);
+            return _runSql ?? (_runSql = new RunSqlCommon(ref operateResult));
         }
 
         /// <summary>
