@@ -58,9 +58,16 @@ namespace ZnTcProc.D营业查询
 			znjbsoft.Startup();
 		}
 
+		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public FrmQ在店来宾查询()
 		{
 			InitializeComponent();
+
+			//实例化数据引擎类
+			var operateResult = false;
+			_runSql = new ZnDatabaseConnection.RunSqlCommon(ref operateResult);
+			if (set_Run_sql(ref _runSql) == null)
+				throw new SystemException("数据库游标创建失败！");
 		}
 
 		#region Private方法
