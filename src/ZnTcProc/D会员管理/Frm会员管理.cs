@@ -25,11 +25,6 @@ namespace ZnTcProc.D会员管理
         private Panel separatorPanel5;
         private Panel separatorPanel6;
 
-        static Frm会员管理()
-        {
-            obvozo.Startup();
-        }
-
         public Frm会员管理()
         {
             InitializeComponent();

@@ -30,11 +30,6 @@ namespace ZnTcProc.D会员管理
         private Label lblDiscountUnit;
         private Label lblPointsUnit;
 
-        static Frm会员级别编辑()
-        {
-            obvozo.Startup();
-        }
-
         public Frm会员级别编辑()
         {
             InitializeComponent();

@@ -29,11 +29,6 @@ namespace ZnTcProc.D会员管理
         private Label lblTip;
         private MyTextBox txtConfirmPassword;
 
-        static Frm修改密码()
-        {
-            obvozo.Startup();
-        }
-
         public Frm修改密码()
         {
             InitializeComponent();

@@ -28,11 +28,6 @@ namespace ZnTcProc.D会员管理
         private MyDateTimePicker dtpFrom;
         private MyDateTimePicker dtpTo;
 
-        static Frm生日查询()
-        {
-            obvozo.Startup();
-        }
-
         public Frm生日查询()
         {
             InitializeComponent();

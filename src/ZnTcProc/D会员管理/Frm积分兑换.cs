@@ -34,11 +34,6 @@ namespace ZnTcProc.D会员管理
         private MyPanel bottomPanel;
         private Label lblPoints;
 
-        static Frm积分兑换()
-        {
-            obvozo.Startup();
-        }
-
         public Frm积分兑换()
         {
             InitializeComponent();

@@ -37,11 +37,6 @@ namespace ZnTcProc.D会员管理
         private Label lblRemark;
         private MyTextBox txtTargetCardNo;
 
-        static Frm转账()
-        {
-            obvozo.Startup();
-        }
-
         public Frm转账()
         {
             InitializeComponent();

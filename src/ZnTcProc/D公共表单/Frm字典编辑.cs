@@ -21,10 +21,5 @@ namespace ZnTcProc.D公共表单
         {
             InitializeComponent();
         }
-
-        static Frm字典编辑()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -23,10 +23,5 @@ namespace ZnTcProc.D商品管理
         {
             InitializeComponent();
         }
-
-        static Frm供货商客户选择()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -39,10 +39,5 @@ namespace ZnTcProc.D商品管理
             InitializeComponent();
         }
 
-        static Frm商品添加()
-        {
-            obvozo.Startup();
-        }
-
     }
 }

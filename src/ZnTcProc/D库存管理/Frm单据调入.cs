@@ -13,11 +13,6 @@ namespace ZnTcProc.D库存管理
 			InitializeComponent();
 		}
 
-		static Frm单据调入()
-		{
-		    obvozo.Startup();
-        }
-
         
     }
 }

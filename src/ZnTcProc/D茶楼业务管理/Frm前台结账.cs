@@ -39,11 +39,6 @@ namespace ZnTcProc.D茶楼业务管理
 
 		#region Public Constructors
 
-		static Frm前台结账()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public Frm前台结账(ref DataTable _dtMx, ref DataTable _dtFs, string _strBm)
 		{

@@ -62,11 +62,6 @@ namespace ZnTcProc.D茶楼业务管理
 
 		#region Public Constructors
 
-		static Frm前台销售()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="ArgumentNullException">Value cannot be null.</exception>
 		public Frm前台销售(ref DataTable _dtZb, ref DataTable _dtMx, ref DataTable _dtQx, string _strbm)
 		{

@@ -99,11 +99,6 @@ namespace ZnTcProc.D茶楼业务管理
 
 		#region Public Constructors
 
-		static Frm宾客结账()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public Frm宾客结账(ref DataRow _drZb, ref DataTable _dtFs, ref DataTable _dtFz, ref DataTable _dtMx, ref DataTable _dtJs, string _strBm)
 		{

@@ -35,11 +35,6 @@ namespace ZnTcProc.D茶楼业务管理
 
 		#region Public Constructors
 
-		static Frm销售单据行修改()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="ArgumentNullException">Value cannot be null.</exception>
 		public Frm销售单据行修改(ref DataRow _drV)
 		{

@@ -53,11 +53,6 @@ namespace ZnTcProc.D营业查询
 
 		#endregion Private字段
 
-		static FrmQ在店来宾查询()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public FrmQ在店来宾查询()
 		{

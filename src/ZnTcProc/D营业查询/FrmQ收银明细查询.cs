@@ -69,11 +69,6 @@ namespace ZnTcProc.D营业查询
 
 		#region Private方法
 
-		static FrmQ收银明细查询()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public FrmQ收银明细查询()
 		{

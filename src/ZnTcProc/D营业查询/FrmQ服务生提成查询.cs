@@ -67,11 +67,6 @@ namespace ZnTcProc.D营业查询
 
 		#region Public Constructors
 
-		static FrmQ服务生提成查询()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public FrmQ服务生提成查询()
 		{

@@ -26,11 +26,6 @@ namespace ZnTcProc.D营业查询
             InitializeComponent();
         }
 
-        static FrmQ结账单查询()
-        {
-            obvozo.Startup();
-        }
-
         private void c1GridData_OwnerDrawCell(object sender, OwnerDrawCellEventArgs e)
         {
         }

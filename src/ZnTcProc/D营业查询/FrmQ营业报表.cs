@@ -60,11 +60,6 @@ namespace ZnTcProc.D营业查询
 
 		#region Public Constructors
 
-		static FrmQ营业报表()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public FrmQ营业报表()
 		{

@@ -26,11 +26,6 @@ namespace ZnTcProc.D营业查询
 
 		#region Public Constructors
 
-		static Frm营业查询()
-		{
-			znjbsoft.Startup();
-		}
-
 		public Frm营业查询()
 		{
 			InitializeComponent();

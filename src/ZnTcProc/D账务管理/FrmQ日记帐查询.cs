@@ -41,11 +41,6 @@ namespace ZnTcProc.D账务管理
 
 		#endregion
 
-		static FrmQ日记帐查询()
-		{
-			znjbsoft.Startup();
-		}
-
 		public FrmQ日记帐查询()
 		{
 			InitializeComponent();

@@ -47,11 +47,6 @@ namespace ZnTcProc.D账务管理
 
 		#region Public Constructors
 
-		static Frm日记帐浏览()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public Frm日记帐浏览()
 		{

@@ -18,11 +18,6 @@ namespace ZnTcProc.D账务管理
             InitializeComponent();
         }
 
-        static Frm财务管理()
-        {
-            obvozo.Startup();
-        }
-
         
     }
 }

@@ -8,19 +8,5 @@ namespace ZnTcProc.D账务管理
     {
         private static readonly RunSqlCommon _runsqlcommon;
 
-        static ZwClass()
-		{
-		    obvozo.Startup();
-            old_acctor_mc()
-                ;
-        }
-
-        
-        /// <summary>
-        /// 原编译工具移出的静态初始化，源码编译时无事可做
-        /// </summary>
-        private static void old_acctor_mc()
-        {
-        }
     }
 }

@@ -148,11 +148,6 @@ namespace ZnTcProc.D进货管理
 
 		#region Public Constructors
 
-		static Frm采购进退货()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="SystemException">数据库游标创建失败！</exception>
 		public Frm采购进退货()
 		{

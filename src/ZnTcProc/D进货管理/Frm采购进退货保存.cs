@@ -27,10 +27,5 @@ namespace ZnTcProc.D进货管理
         {
             InitializeComponent();
         }
-
-        static Frm采购进退货保存()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -39,11 +39,6 @@ namespace ZnTcProc.D进货管理
 
 		#region Public Constructors
 
-		static Frm采购进退货单行编辑()
-		{
-			znjbsoft.Startup();
-		}
-
 		/// <exception cref="ArgumentNullException">Value cannot be null.</exception>
 		public Frm采购进退货单行编辑(ref DataTable _dtMx, ref DataRow _drSelect, string _strBt)
 		{

@@ -40,10 +40,5 @@ namespace ZnTcProc.D进货管理
         {
             InitializeComponent();
         }
-
-        static Frm采购进退货审核()
-        {
-            obvozo.Startup();
-        }
     }
 }

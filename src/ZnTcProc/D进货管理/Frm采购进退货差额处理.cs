@@ -31,10 +31,5 @@ namespace ZnTcProc.D进货管理
         {
             InitializeComponent();
         }
-
-        static Frm采购进退货差额处理()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -25,10 +25,5 @@ namespace ZnTcProc.D进销存查询
         {
             InitializeComponent();
         }
-
-        static Frm收付款查询()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -23,10 +23,5 @@ namespace ZnTcProc.D销售管理
         {
             InitializeComponent();
         }
-
-        static Frm付款找零()
-        {
-            obvozo.Startup();
-        }
     }
 }

@@ -14,10 +14,5 @@ namespace ZnTcProc.JcsJ
         {
             InitializeComponent();
         }
-
-        static FrmJcjSfs()
-        {
-            obvozo.Startup();
-        }
     }
  }

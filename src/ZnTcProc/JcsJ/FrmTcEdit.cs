@@ -39,10 +39,5 @@ namespace ZnTcProc.JcsJ
         {
             InitializeComponent();
         }
-
-        static FrmTcEdit()
-        {
-            obvozo.Startup();
-        }
     }
 }

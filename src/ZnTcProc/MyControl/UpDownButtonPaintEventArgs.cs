@@ -5,11 +5,6 @@ namespace ZnTcProc.MyControl
 {
     public class UpDownButtonPaintEventArgs : PaintEventArgs
     {
-        static UpDownButtonPaintEventArgs()
-        {
-            obvozo.Startup();
-        }
-
         public UpDownButtonPaintEventArgs(Graphics graphics, Rectangle clipRect)
             : base(graphics, clipRect)
         {
