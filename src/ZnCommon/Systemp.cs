@@ -19,17 +19,17 @@ namespace ZnCommon
         /// <summary>
         /// 营业日期
         /// </summary>
-        public static string gamedne = DateTime.Today.ToString("yyyy-MM-dd");
+        public static string Yyrq = DateTime.Today.ToString("yyyy-MM-dd");
 
         /// <summary>
         /// 操作员
         /// </summary>
-        public static string UserName = DtV.U810F("操作员");
+        public static string UserName = DtV.CxfaGet("操作员");
 
         /// <summary>
         /// 操作员所属部门
         /// </summary>
-        public static string UserSsbm = DtV.U810F("操作员部门");
+        public static string UserSsbm = DtV.CxfaGet("操作员部门");
     }
 
     /// <summary>
@@ -45,12 +45,12 @@ namespace ZnCommon
         /// <summary>
         /// 允许现金找零
         /// </summary>
-        public bool CanRmbChange { get; } = Systemp.DtV.U810F("CanRmbChange") == "1";
+        public bool CanRmbChange { get; } = Systemp.DtV.CxfaGet("CanRmbChange") == "1";
 
         /// <summary>
         /// 允许删除消费项目
         /// </summary>
-        public bool CanDelThing { get; } = Systemp.DtV.U810F("CanDelThing") == "1";
+        public bool CanDelThing { get; } = Systemp.DtV.CxfaGet("CanDelThing") == "1";
     }
 
     public static class ZnSolsato
@@ -89,7 +89,7 @@ namespace ZnCommon.ZnDataBare
         /// <summary>
         /// 读取参数，没有时为空串
         /// </summary>
-        public string U810F(string strName)
+        public string CxfaGet(string strName)
         {
             var dt = RunSql().ReadTable("select 参数值 from " + TableName + " where 参数名 = @p0", strName);
             return dt.Rows.Count == 0 ? "" : dt.Rows[0][0].ToString();

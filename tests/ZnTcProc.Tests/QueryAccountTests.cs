@@ -29,7 +29,7 @@ namespace ZnTcProc.Tests
             db.RunSql(string.Format(del, "HY_ZBY"));
             try
             {
-                var today = DateTime.Parse(Systemp.gamedne);
+                var today = DateTime.Parse(Systemp.Yyrq);
                 db.RunSql("insert into HY_ZBR (ID, 日期, 金额) values (990001, @p0, 1), (990002, '2001-02-28', 2), (990003, '2001-03-01', 3), (990004, '2001-03-31', 4), (990005, '2001-04-01', 5)", today.ToString("yyyy-MM-dd"));
                 db.RunSql("insert into HY_ZBY (ID, 月份, 金额) values (990001, @p0, 1), (990002, '2001-02', 2), (990003, '2001-03', 3), (990004, '2001-04', 4)", today.ToString("yyyy-MM"));
                 using (var main = new FrmZnMain())
@@ -45,7 +45,7 @@ namespace ZnTcProc.Tests
                     var range = Helpers.Field<ZnCommon.MyControl.MyDateTime19>(frm, "myDateTime1");
                     range.Value1 = new DateTime(2001, 3, 1, 10, 0, 0);
                     range.Value2 = new DateTime(2001, 3, 31);
-                    Helpers.Call(frm, "OldDateQyery");
+                    Helpers.Call(frm, "OldDateQuery");
                     Assert.Equal(new object[] { 990003, 990004 }, Ids(Helpers.Field<DataTable>(frm, "_dtZB")));
                     Assert.Equal(new object[] { 990003 }, Ids(Helpers.Field<DataTable>(frm, "_dtY")));
                 }
@@ -106,7 +106,7 @@ namespace ZnTcProc.Tests
                 Helpers.Db.RunSql("delete from ZW_XJRJZ where 摘要 = @p0", zy);
                 var dr = dt.Rows.Cast<DataRow>().Single();
                 Assert.Equal(num, dr["编号"].ToString());
-                Assert.Equal(new object[] { Systemp.gamedne, "营业收入", bill.Text, "管理员", "茶楼", 88.5m },
+                Assert.Equal(new object[] { Systemp.Yyrq, "营业收入", bill.Text, "管理员", "茶楼", 88.5m },
                     new[] { dr["日期"], dr["来源"], dr["账务单据"], dr["经手人"], dr["部门"], Convert.ToDecimal(dr["借方"]) });
                 Assert.Equal((int.Parse(num) + 1).ToString(), Helpers.Field<Label>(frm, "label11").Text);
                 Assert.Equal("", Helpers.Field<TextBox>(frm, "myTextBox1").Text);

@@ -17,7 +17,7 @@ namespace ZnTcProc.Tests
     public class TeaHouseTests : IDisposable
     {
         private static readonly string[] Settings = { "CanRmbChange", "CanDelThing", "前台结帐的收款台数" };
-        private readonly string[] _old = Settings.Select(Systemp.DtV.U810F).ToArray();
+        private readonly string[] _old = Settings.Select(Systemp.DtV.CxfaGet).ToArray();
         private readonly string _dh = Guid.NewGuid().ToString("N");
         private readonly FrmZnMain _main = new FrmZnMain();
 

@@ -69,7 +69,7 @@ namespace ZnTcProc.D茶楼业务管理
 
 		private void Frm前台结账_Load(object sender, EventArgs e)
 		{
-			myTextNumBox1.Text = ZnCommon.Systemp.DtV.U810F("前台结帐的收款台数");
+			myTextNumBox1.Text = ZnCommon.Systemp.DtV.CxfaGet("前台结帐的收款台数");
 		}
 
 		#endregion

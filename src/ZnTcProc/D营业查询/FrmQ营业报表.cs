@@ -80,19 +80,19 @@ namespace ZnTcProc.D营业查询
 		{
 			DBDataView = myC1FlexGrid2;
 			CheckForIllegalCrossThreadCalls = false;
-			myDateTime1.Value2 = Convert.ToDateTime(Systemp.gamedne);
+			myDateTime1.Value2 = Convert.ToDateTime(Systemp.Yyrq);
 			//营业日报表数据表
 			strSql = "select * from " + _strR + " where 1=2";
 			rungrid.ReadTable(ref _dtZB, "_dtZB");
 			//营业月报表数据表
 			strSql = "select * from " + _strY + " where 1=2";
 			rungrid.ReadTable(ref _dtY, "_dtY");
-			OldDateQyery();
+			OldDateQuery();
 			_bsZb.DataSource = _dtZB;
 			_bsY.DataSource = _dtY;
 		}
 
-		private void OldDateQyery()
+		private void OldDateQuery()
 		{
 			//按日期比较，范围两端的当天、当月都算在内
 			strSql = "select * from " + _strR + " where 日期 between '" + myDateTime1.Value1.ToString("yyyy-MM-dd") + "' and '" + myDateTime1.Value2.ToString("yyyy-MM-dd") + "' order by 日期";

@@ -125,7 +125,7 @@ namespace ZnTcProc.D账务管理
 				foreach (var cbo in new[] { cboSource, cboFundType, cboBillKind, cboMaker, cboDepartment })
 					foreach (var dr in _dtKind.Select("类别 = '" + cbo.Tag + "'"))
 						cbo.Items.Add(dr["名称"].ToString());
-				int.TryParse(Systemp.DtV.U810F("账务单据"), out var index);
+				int.TryParse(Systemp.DtV.CxfaGet("账务单据"), out var index);
 				cboBillKind.SelectedIndex = index < cboBillKind.Items.Count ? index : -1;
 				cboMaker.SelectedItem = Systemp.UserName;
 				cboDepartment.SelectedItem = Systemp.UserSsbm;
@@ -136,10 +136,10 @@ namespace ZnTcProc.D账务管理
 			var dt = new DataTable();
 			rungrid.ReadTable(ref dt, "ZW_XJRJZ");
 			_drV = dt.NewRow();
-			int.TryParse(Systemp.DtV.U810F("日记账编号"), out var num);
+			int.TryParse(Systemp.DtV.CxfaGet("日记账编号"), out var num);
 			_drV["编号"] = num + 1;
 			label11.Text = _drV["编号"].ToString();
-			myDateTimePicker1.Value = Convert.ToDateTime(Systemp.gamedne);
+			myDateTimePicker1.Value = Convert.ToDateTime(Systemp.Yyrq);
 			myTextBox1.Text = "";
 			numDebit.DecimalValue = numCredit.DecimalValue = 0;
 		}

@@ -52,7 +52,7 @@ namespace ZnTcProc.MyForm
 			InitializeComponent();
 			toolStripStatusLabel2.Text = Systemp.UserName;
 			toolStripStatusLabel4.Text = Systemp.UserSsbm;
-			toolStripStatusLabel6.Text = Systemp.gamedne;
+			toolStripStatusLabel6.Text = Systemp.Yyrq;
 			//每个模块一个菜单，每个可直接打开的窗口一个菜单项
 			var screens = GetType().Assembly.GetTypes()
 				.Where(t => t.IsSubclassOf(typeof(Form)) && !t.IsAbstract && t.Namespace.StartsWith("ZnTcProc.")
