@@ -64,8 +64,7 @@ namespace ZnTcProc.MyForm
 				if (strModule.StartsWith("D")) strModule = strModule.Substring(1);
 				var menu = menuStrip1.Items.Cast<ToolStripMenuItem>().FirstOrDefault(m => m.Text == strModule);
 				if (menu == null) menuStrip1.Items.Add(menu = new ToolStripMenuItem(strModule));
-				var type = t;
-				menu.DropDownItems.Add(t.Name.StartsWith("FrmQ") ? t.Name.Substring(4) : t.Name.Substring(3), null, (s, e) => OpenScreen(type));
+				menu.DropDownItems.Add(t.Name.StartsWith("FrmQ") ? t.Name.Substring(4) : t.Name.Substring(3), null, (s, e) => OpenScreen(t));
 			}
 		}
 
