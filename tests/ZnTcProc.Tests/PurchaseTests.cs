@@ -120,5 +120,21 @@ namespace ZnTcProc.Tests
                 Assert.True(button.Enabled);
             }
         }
+
+        [Fact]
+        public void 采购进退货保存_所选单选记入_iSelect()
+        {
+            using (var main = new FrmZnMain())
+            {
+                main.Show();
+                var frm = (Frm采购进退货保存) Helpers.OpenFromMenu(main, "进货管理", "采购进退货保存");
+                Assert.Equal(0, frm._iSelect);
+                Helpers.Field<RadioButton>(frm, "rbBfkh").Checked = true;
+                Assert.Equal(1, frm._iSelect);
+                Helpers.Field<RadioButton>(frm, "rbYbkh").Checked = true;
+                Assert.Equal(0, frm._iSelect);
+                frm.Close();
+            }
+        }
     }
 }

@@ -6,29 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZnTcProc.D商品管理;
-using ZnTcProc.D进货管理;
-using ZnTcProc.MyForm;
 
 namespace ZnTcProc.Tests
 {
-    public class Project5Tests
+    public class ImportExcelTests
     {
-        [Fact]
-        public void 采购进退货保存_所选单选记入_iSelect()
-        {
-            using (var main = new FrmZnMain())
-            {
-                main.Show();
-                var frm = (Frm采购进退货保存) Helpers.OpenFromMenu(main, "进货管理", "采购进退货保存");
-                Assert.Equal(0, frm._iSelect);
-                Helpers.Field<RadioButton>(frm, "rbBfkh").Checked = true;
-                Assert.Equal(1, frm._iSelect);
-                Helpers.Field<RadioButton>(frm, "rbYbkh").Checked = true;
-                Assert.Equal(0, frm._iSelect);
-                frm.Close();
-            }
-        }
-
         [Fact]
         public void 导入Excel_首行为列名_无表时新建()
         {
