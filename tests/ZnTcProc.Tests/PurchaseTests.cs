@@ -83,6 +83,8 @@ namespace ZnTcProc.Tests
                 Activate(frm);
                 Helpers.Field<TextBox>(frm, "numQuantity").Text = "2.5";
                 Helpers.Field<TextBox>(frm, "numPrice").Text = "12.4";
+                //切到别的窗口再回来：不覆盖已输入的值
+                Activate(frm);
                 Helpers.Field<Button>(frm, "button2").PerformClick();
                 Assert.Equal(new[] { 2.5m, 12.4m, 31m, 13m }, new[] { "数量", "入库进价", "金额", "零售价" }.Select(c => Convert.ToDecimal(dr[c])));
                 Assert.Equal("旧附注", dr["附注"]);

@@ -107,6 +107,8 @@ namespace ZnTcProc.Tests
                     Assert.Equal(1m, num.DecimalValue);
                     Assert.Equal(12.5m, Helpers.Field<MyNumericUpDown>(dlg, "numPrice").DecimalValue);
                     num.DecimalValue = 3;
+                    //切到别的窗口再回来：不覆盖已输入的值
+                    Helpers.Call(dlg, "OnActivated", EventArgs.Empty);
                     Helpers.Field<Button>(dlg, "button1").PerformClick();
                 });
                 var row = Helpers.Field<MyC1FlexGrid>(frm, "myC1FlexGrid2").Rows[1];

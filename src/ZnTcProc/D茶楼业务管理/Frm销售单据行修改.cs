@@ -67,6 +67,8 @@ namespace ZnTcProc.D茶楼业务管理
 			{
 				numQuantity.DecimalValue = Convert.ToDecimal(_drV["数量"]);
 				numPrice.Text = _drV["零售价"].ToString();
+				//只在第一次激活时填入，切回窗口时不覆盖已输入的值
+				Activated -= Frm销售单据行修改_Activated;
 			}
 		}
 

@@ -93,6 +93,8 @@ namespace ZnTcProc.D进货管理
 				numQuantity.Text = _drSelect["数量"].ToString();
 				numPrice.Text = _drSelect["入库进价"].ToString();
 				labelRemark.Text = _drSelect["附注"].ToString();
+				//只在第一次激活时填入，切回窗口时不覆盖已输入的值
+				Activated -= Frm采购进退货单行编辑_Activated;
 			}
 		}
 
