@@ -25,5 +25,19 @@ namespace ZnTcProc.Tests
                 Assert.Same(main.dockPanel1, frm.Parent);
             }
         }
+
+        [Fact]
+        public void 操作员设置_关闭后释放图像列表()
+        {
+            using (var main = new FrmZnMain())
+            {
+                main.Show();
+                var frm = Helpers.OpenFromMenu(main, "MyForm", "操作员设置");
+                var disposed = false;
+                Helpers.Field<ImageList>(frm, "imageList1").Disposed += (s, e) => disposed = true;
+                frm.Close();
+                Assert.True(disposed);
+            }
+        }
     }
 }
